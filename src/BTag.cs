@@ -5,7 +5,6 @@ namespace FluentTags
     using System.Web.UI.HtmlControls;
     
     using FluentTags;
-    using FluentTags.Extensions;
     
     /// <summary>
     /// Standalone bold element with no parent type. It is meant to be built on its own and passed

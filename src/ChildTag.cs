@@ -4,7 +4,7 @@ namespace FluentTags {
 	/// <summary>
 	/// An html tag that can have a parent and can return it.
 	/// </summary>
-	public abstract class ChildTag<T, ParentType> : Tag<T> where T : Tag<T> where ParentType : HtmlGenericControl {
+	public abstract partial class ChildTag<T, ParentType> : Tag<T> where T : Tag<T> where ParentType : HtmlGenericControl {
 		/// <summary>
 		/// This is set only by the constructor, and End() returns it. It is null if null was passed
 		/// in.

@@ -5,7 +5,6 @@ namespace FluentTags
     using System.Web.UI.HtmlControls;
     
     using FluentTags;
-    using FluentTags.Extensions;
     
     /// <summary>
     /// Generic h3 element that lives under a typed parent. The parent type is carried so that a
