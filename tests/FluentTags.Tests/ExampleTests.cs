@@ -11,10 +11,11 @@ namespace FluentTags.Tests
         public void WebFormsPageRendersFragmentWithUrlsUnderTheApplication()
         {
             var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!File.Exists(Path.Combine(dir.FullName, "example", "bin", "Example.exe"))) {
+            string exe;
+            while (!File.Exists(exe = Path.Combine(dir.FullName, "example", "bin", "Example.exe"))) {
                 dir = dir.Parent;
             }
-            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(dir.FullName, "example", "bin", "Example.exe") + "\"") {
+            var start = new ProcessStartInfo("mono", "\"" + exe + "\"") {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
             };
