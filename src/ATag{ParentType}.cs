@@ -9,13 +9,13 @@ namespace FluentTags
 	/// new child return that child, so the chain goes on inside it. Methods that take a finished
 	/// tag, or text, return this anchor instead.
 	/// </summary>
-	public class ATag<ParentType> : FluentTags.ChildTag<ATag<ParentType>, ParentType> where ParentType : System.Web.UI.HtmlControls.HtmlGenericControl
+	public class ATag<ParentType> : ChildTag<ATag<ParentType>, ParentType> where ParentType : HtmlGenericControl
 	{
 		public ATag(ParentType parent) : base("a", parent)
 		{
 		}
 
-		public FluentTags.ATag<ParentType> Charset(string value)
+		public ATag<ParentType> Charset(string value)
 		{
 			// The value is added to the rendered attribute collection with no encoding or checks.
 			// Calling ToString on the string parameter throws NullReferenceException when the
@@ -24,13 +24,13 @@ namespace FluentTags
 			return this;
 		}
 
-		public FluentTags.ATag<ParentType> Coords(string value)
+		public ATag<ParentType> Coords(string value)
 		{
 			this.Attributes.Add("coords", value.ToString());
 			return this;
 		}
 
-		public FluentTags.ATag<ParentType> Href(string value)
+		public ATag<ParentType> Href(string value)
 		{
 			// Values that start with "#" are same-page fragment links and are kept as written. Any
 			// other value goes through ResolveUrl, so an app-relative path such as "~/help.aspx"
@@ -43,37 +43,37 @@ namespace FluentTags
 			return this;
 		}
 
-		public FluentTags.ATag<ParentType> Hreflang(string value)
+		public ATag<ParentType> Hreflang(string value)
 		{
 			this.Attributes.Add("hreflang", value.ToString());
 			return this;
 		}
 
-		public FluentTags.ATag<ParentType> Name(string value)
+		public ATag<ParentType> Name(string value)
 		{
 			this.Attributes.Add("name", value.ToString());
 			return this;
 		}
 
-		public FluentTags.ATag<ParentType> Rel(string value)
+		public ATag<ParentType> Rel(string value)
 		{
 			this.Attributes.Add("rel", value.ToString());
 			return this;
 		}
 
-		public FluentTags.ATag<ParentType> Rev(string value)
+		public ATag<ParentType> Rev(string value)
 		{
 			this.Attributes.Add("rev", value.ToString());
 			return this;
 		}
 
-		public FluentTags.ATag<ParentType> Shape(string value)
+		public ATag<ParentType> Shape(string value)
 		{
 			this.Attributes.Add("shape", value.ToString());
 			return this;
 		}
 
-		public FluentTags.ATag<ParentType> Type(string value)
+		public ATag<ParentType> Type(string value)
 		{
 			this.Attributes.Add("type", value.ToString());
 			return this;
@@ -163,9 +163,9 @@ namespace FluentTags
 		/// Creates an empty b element, appends it as the last child of this anchor, and returns it
 		/// so its content can be built next.
 		/// </summary>
-		public FluentTags.BTag<FluentTags.ATag<ParentType>> B()
+		public BTag<ATag<ParentType>> B()
 		{
-			FluentTags.BTag<FluentTags.ATag<ParentType>> child = new FluentTags.BTag<FluentTags.ATag<ParentType>>(this);
+			BTag<ATag<ParentType>> child = new BTag<ATag<ParentType>>(this);
 			this.Controls.Add(child);
 			return child;
 		}
@@ -174,7 +174,7 @@ namespace FluentTags
 		/// Appends a b tag that was built elsewhere and returns this anchor, not the child. The
 		/// overloads for the other element kinds follow the same pattern.
 		/// </summary>
-		public FluentTags.ATag<ParentType> B(FluentTags.BTag child)
+		public ATag<ParentType> B(BTag child)
 		{
 			this.Controls.Add(child);
 			return this;
@@ -185,9 +185,9 @@ namespace FluentTags
 		/// inside the b element. LiteralControl writes text as-is with no HTML encoding, so markup
 		/// characters in the text come out as markup.
 		/// </summary>
-		public FluentTags.BTag<FluentTags.ATag<ParentType>> B(string text)
+		public BTag<ATag<ParentType>> B(string text)
 		{
-			FluentTags.BTag<FluentTags.ATag<ParentType>> child = new FluentTags.BTag<FluentTags.ATag<ParentType>>(this);
+			BTag<ATag<ParentType>> child = new BTag<ATag<ParentType>>(this);
 			LiteralControl literalControl = new LiteralControl(text);
 			this.Controls.Add(child);
 			child.Controls.Add(literalControl);
@@ -199,9 +199,9 @@ namespace FluentTags
 		/// control have only one parent, so adding it here moves it away from any parent it had
 		/// before.
 		/// </summary>
-		public FluentTags.BTag<FluentTags.ATag<ParentType>> B(System.Web.UI.Control control)
+		public BTag<ATag<ParentType>> B(Control control)
 		{
-			FluentTags.BTag<FluentTags.ATag<ParentType>> child = new FluentTags.BTag<FluentTags.ATag<ParentType>>(this);
+			BTag<ATag<ParentType>> child = new BTag<ATag<ParentType>>(this);
 			this.Controls.Add(child);
 			child.Controls.Add(control);
 			return child;
@@ -211,9 +211,9 @@ namespace FluentTags
 		/// The value is passed through SafeString before it becomes a literal. Everything else here
 		/// matches the string overload.
 		/// </summary>
-		public FluentTags.BTag<FluentTags.ATag<ParentType>> B(object value)
+		public BTag<ATag<ParentType>> B(object value)
 		{
-			FluentTags.BTag<FluentTags.ATag<ParentType>> child = new FluentTags.BTag<FluentTags.ATag<ParentType>>(this);
+			BTag<ATag<ParentType>> child = new BTag<ATag<ParentType>>(this);
 			LiteralControl literalControl = new LiteralControl((this.SafeString(value)));
 			this.Controls.Add(child);
 			child.Controls.Add(literalControl);
@@ -223,91 +223,91 @@ namespace FluentTags
 		/// <summary>
 		/// A br element holds no content, so it has only the empty form and the prebuilt form.
 		/// </summary>
-		public FluentTags.BRTag<FluentTags.ATag<ParentType>> BR()
+		public BRTag<ATag<ParentType>> BR()
 		{
-			FluentTags.BRTag<FluentTags.ATag<ParentType>> child = new FluentTags.BRTag<FluentTags.ATag<ParentType>>(this);
+			BRTag<ATag<ParentType>> child = new BRTag<ATag<ParentType>>(this);
 			this.Controls.Add(child);
 			return child;
 		}
 
-		public FluentTags.ATag<ParentType> BR(FluentTags.BRTag child)
+		public ATag<ParentType> BR(BRTag child)
 		{
 			this.Controls.Add(child);
 			return this;
 		}
 
-		public FluentTags.EMTag<FluentTags.ATag<ParentType>> EM()
+		public EMTag<ATag<ParentType>> EM()
 		{
-			FluentTags.EMTag<FluentTags.ATag<ParentType>> child = new FluentTags.EMTag<FluentTags.ATag<ParentType>>(this);
+			EMTag<ATag<ParentType>> child = new EMTag<ATag<ParentType>>(this);
 			this.Controls.Add(child);
 			return child;
 		}
 
-		public FluentTags.ATag<ParentType> EM(FluentTags.EMTag child)
+		public ATag<ParentType> EM(EMTag child)
 		{
 			this.Controls.Add(child);
 			return this;
 		}
 
-		public FluentTags.EMTag<FluentTags.ATag<ParentType>> EM(string text)
+		public EMTag<ATag<ParentType>> EM(string text)
 		{
-			FluentTags.EMTag<FluentTags.ATag<ParentType>> child = new FluentTags.EMTag<FluentTags.ATag<ParentType>>(this);
+			EMTag<ATag<ParentType>> child = new EMTag<ATag<ParentType>>(this);
 			LiteralControl literalControl = new LiteralControl(text);
 			this.Controls.Add(child);
 			child.Controls.Add(literalControl);
 			return child;
 		}
 
-		public FluentTags.EMTag<FluentTags.ATag<ParentType>> EM(System.Web.UI.Control control)
+		public EMTag<ATag<ParentType>> EM(Control control)
 		{
-			FluentTags.EMTag<FluentTags.ATag<ParentType>> child = new FluentTags.EMTag<FluentTags.ATag<ParentType>>(this);
+			EMTag<ATag<ParentType>> child = new EMTag<ATag<ParentType>>(this);
 			this.Controls.Add(child);
 			child.Controls.Add(control);
 			return child;
 		}
 
-		public FluentTags.EMTag<FluentTags.ATag<ParentType>> EM(object value)
+		public EMTag<ATag<ParentType>> EM(object value)
 		{
-			FluentTags.EMTag<FluentTags.ATag<ParentType>> child = new FluentTags.EMTag<FluentTags.ATag<ParentType>>(this);
+			EMTag<ATag<ParentType>> child = new EMTag<ATag<ParentType>>(this);
 			LiteralControl literalControl = new LiteralControl((this.SafeString(value)));
 			this.Controls.Add(child);
 			child.Controls.Add(literalControl);
 			return child;
 		}
 
-		public FluentTags.ITag<FluentTags.ATag<ParentType>> I()
+		public ITag<ATag<ParentType>> I()
 		{
-			FluentTags.ITag<FluentTags.ATag<ParentType>> child = new FluentTags.ITag<FluentTags.ATag<ParentType>>(this);
+			ITag<ATag<ParentType>> child = new ITag<ATag<ParentType>>(this);
 			this.Controls.Add(child);
 			return child;
 		}
 
-		public FluentTags.ATag<ParentType> I(FluentTags.ITag child)
+		public ATag<ParentType> I(ITag child)
 		{
 			this.Controls.Add(child);
 			return this;
 		}
 
-		public FluentTags.ITag<FluentTags.ATag<ParentType>> I(string text)
+		public ITag<ATag<ParentType>> I(string text)
 		{
-			FluentTags.ITag<FluentTags.ATag<ParentType>> child = new FluentTags.ITag<FluentTags.ATag<ParentType>>(this);
+			ITag<ATag<ParentType>> child = new ITag<ATag<ParentType>>(this);
 			LiteralControl literalControl = new LiteralControl(text);
 			this.Controls.Add(child);
 			child.Controls.Add(literalControl);
 			return child;
 		}
 
-		public FluentTags.ITag<FluentTags.ATag<ParentType>> I(System.Web.UI.Control control)
+		public ITag<ATag<ParentType>> I(Control control)
 		{
-			FluentTags.ITag<FluentTags.ATag<ParentType>> child = new FluentTags.ITag<FluentTags.ATag<ParentType>>(this);
+			ITag<ATag<ParentType>> child = new ITag<ATag<ParentType>>(this);
 			this.Controls.Add(child);
 			child.Controls.Add(control);
 			return child;
 		}
 
-		public FluentTags.ITag<FluentTags.ATag<ParentType>> I(object value)
+		public ITag<ATag<ParentType>> I(object value)
 		{
-			FluentTags.ITag<FluentTags.ATag<ParentType>> child = new FluentTags.ITag<FluentTags.ATag<ParentType>>(this);
+			ITag<ATag<ParentType>> child = new ITag<ATag<ParentType>>(this);
 			LiteralControl literalControl = new LiteralControl((this.SafeString(value)));
 			this.Controls.Add(child);
 			child.Controls.Add(literalControl);
@@ -317,169 +317,169 @@ namespace FluentTags
 		/// <summary>
 		/// An img element holds no content, so it has no text or control overloads.
 		/// </summary>
-		public FluentTags.ImgTag<FluentTags.ATag<ParentType>> Img()
+		public ImgTag<ATag<ParentType>> Img()
 		{
-			FluentTags.ImgTag<FluentTags.ATag<ParentType>> child = new FluentTags.ImgTag<FluentTags.ATag<ParentType>>(this);
+			ImgTag<ATag<ParentType>> child = new ImgTag<ATag<ParentType>>(this);
 			this.Controls.Add(child);
 			return child;
 		}
 
-		public FluentTags.ATag<ParentType> Img(FluentTags.ImgTag child)
+		public ATag<ParentType> Img(ImgTag child)
 		{
 			this.Controls.Add(child);
 			return this;
 		}
 
-		public FluentTags.SpanTag<FluentTags.ATag<ParentType>> Span()
+		public SpanTag<ATag<ParentType>> Span()
 		{
-			FluentTags.SpanTag<FluentTags.ATag<ParentType>> child = new FluentTags.SpanTag<FluentTags.ATag<ParentType>>(this);
+			SpanTag<ATag<ParentType>> child = new SpanTag<ATag<ParentType>>(this);
 			this.Controls.Add(child);
 			return child;
 		}
 
-		public FluentTags.ATag<ParentType> Span(FluentTags.SpanTag child)
+		public ATag<ParentType> Span(SpanTag child)
 		{
 			this.Controls.Add(child);
 			return this;
 		}
 
-		public FluentTags.SpanTag<FluentTags.ATag<ParentType>> Span(string text)
+		public SpanTag<ATag<ParentType>> Span(string text)
 		{
-			FluentTags.SpanTag<FluentTags.ATag<ParentType>> child = new FluentTags.SpanTag<FluentTags.ATag<ParentType>>(this);
+			SpanTag<ATag<ParentType>> child = new SpanTag<ATag<ParentType>>(this);
 			LiteralControl literalControl = new LiteralControl(text);
 			this.Controls.Add(child);
 			child.Controls.Add(literalControl);
 			return child;
 		}
 
-		public FluentTags.SpanTag<FluentTags.ATag<ParentType>> Span(System.Web.UI.Control control)
+		public SpanTag<ATag<ParentType>> Span(Control control)
 		{
-			FluentTags.SpanTag<FluentTags.ATag<ParentType>> child = new FluentTags.SpanTag<FluentTags.ATag<ParentType>>(this);
+			SpanTag<ATag<ParentType>> child = new SpanTag<ATag<ParentType>>(this);
 			this.Controls.Add(child);
 			child.Controls.Add(control);
 			return child;
 		}
 
-		public FluentTags.SpanTag<FluentTags.ATag<ParentType>> Span(object value)
+		public SpanTag<ATag<ParentType>> Span(object value)
 		{
-			FluentTags.SpanTag<FluentTags.ATag<ParentType>> child = new FluentTags.SpanTag<FluentTags.ATag<ParentType>>(this);
+			SpanTag<ATag<ParentType>> child = new SpanTag<ATag<ParentType>>(this);
 			LiteralControl literalControl = new LiteralControl((this.SafeString(value)));
 			this.Controls.Add(child);
 			child.Controls.Add(literalControl);
 			return child;
 		}
 
-		public FluentTags.StrongTag<FluentTags.ATag<ParentType>> Strong()
+		public StrongTag<ATag<ParentType>> Strong()
 		{
-			FluentTags.StrongTag<FluentTags.ATag<ParentType>> child = new FluentTags.StrongTag<FluentTags.ATag<ParentType>>(this);
+			StrongTag<ATag<ParentType>> child = new StrongTag<ATag<ParentType>>(this);
 			this.Controls.Add(child);
 			return child;
 		}
 
-		public FluentTags.ATag<ParentType> Strong(FluentTags.StrongTag child)
+		public ATag<ParentType> Strong(StrongTag child)
 		{
 			this.Controls.Add(child);
 			return this;
 		}
 
-		public FluentTags.StrongTag<FluentTags.ATag<ParentType>> Strong(string text)
+		public StrongTag<ATag<ParentType>> Strong(string text)
 		{
-			FluentTags.StrongTag<FluentTags.ATag<ParentType>> child = new FluentTags.StrongTag<FluentTags.ATag<ParentType>>(this);
+			StrongTag<ATag<ParentType>> child = new StrongTag<ATag<ParentType>>(this);
 			LiteralControl literalControl = new LiteralControl(text);
 			this.Controls.Add(child);
 			child.Controls.Add(literalControl);
 			return child;
 		}
 
-		public FluentTags.StrongTag<FluentTags.ATag<ParentType>> Strong(System.Web.UI.Control control)
+		public StrongTag<ATag<ParentType>> Strong(Control control)
 		{
-			FluentTags.StrongTag<FluentTags.ATag<ParentType>> child = new FluentTags.StrongTag<FluentTags.ATag<ParentType>>(this);
+			StrongTag<ATag<ParentType>> child = new StrongTag<ATag<ParentType>>(this);
 			this.Controls.Add(child);
 			child.Controls.Add(control);
 			return child;
 		}
 
-		public FluentTags.StrongTag<FluentTags.ATag<ParentType>> Strong(object value)
+		public StrongTag<ATag<ParentType>> Strong(object value)
 		{
-			FluentTags.StrongTag<FluentTags.ATag<ParentType>> child = new FluentTags.StrongTag<FluentTags.ATag<ParentType>>(this);
+			StrongTag<ATag<ParentType>> child = new StrongTag<ATag<ParentType>>(this);
 			LiteralControl literalControl = new LiteralControl((this.SafeString(value)));
 			this.Controls.Add(child);
 			child.Controls.Add(literalControl);
 			return child;
 		}
 
-		public FluentTags.SubTag<FluentTags.ATag<ParentType>> Sub()
+		public SubTag<ATag<ParentType>> Sub()
 		{
-			FluentTags.SubTag<FluentTags.ATag<ParentType>> child = new FluentTags.SubTag<FluentTags.ATag<ParentType>>(this);
+			SubTag<ATag<ParentType>> child = new SubTag<ATag<ParentType>>(this);
 			this.Controls.Add(child);
 			return child;
 		}
 
-		public FluentTags.ATag<ParentType> Sub(FluentTags.SubTag child)
+		public ATag<ParentType> Sub(SubTag child)
 		{
 			this.Controls.Add(child);
 			return this;
 		}
 
-		public FluentTags.SubTag<FluentTags.ATag<ParentType>> Sub(string text)
+		public SubTag<ATag<ParentType>> Sub(string text)
 		{
-			FluentTags.SubTag<FluentTags.ATag<ParentType>> child = new FluentTags.SubTag<FluentTags.ATag<ParentType>>(this);
+			SubTag<ATag<ParentType>> child = new SubTag<ATag<ParentType>>(this);
 			LiteralControl literalControl = new LiteralControl(text);
 			this.Controls.Add(child);
 			child.Controls.Add(literalControl);
 			return child;
 		}
 
-		public FluentTags.SubTag<FluentTags.ATag<ParentType>> Sub(System.Web.UI.Control control)
+		public SubTag<ATag<ParentType>> Sub(Control control)
 		{
-			FluentTags.SubTag<FluentTags.ATag<ParentType>> child = new FluentTags.SubTag<FluentTags.ATag<ParentType>>(this);
+			SubTag<ATag<ParentType>> child = new SubTag<ATag<ParentType>>(this);
 			this.Controls.Add(child);
 			child.Controls.Add(control);
 			return child;
 		}
 
-		public FluentTags.SubTag<FluentTags.ATag<ParentType>> Sub(object value)
+		public SubTag<ATag<ParentType>> Sub(object value)
 		{
-			FluentTags.SubTag<FluentTags.ATag<ParentType>> child = new FluentTags.SubTag<FluentTags.ATag<ParentType>>(this);
+			SubTag<ATag<ParentType>> child = new SubTag<ATag<ParentType>>(this);
 			LiteralControl literalControl = new LiteralControl((this.SafeString(value)));
 			this.Controls.Add(child);
 			child.Controls.Add(literalControl);
 			return child;
 		}
 
-		public FluentTags.SupTag<FluentTags.ATag<ParentType>> Sup()
+		public SupTag<ATag<ParentType>> Sup()
 		{
-			FluentTags.SupTag<FluentTags.ATag<ParentType>> child = new FluentTags.SupTag<FluentTags.ATag<ParentType>>(this);
+			SupTag<ATag<ParentType>> child = new SupTag<ATag<ParentType>>(this);
 			this.Controls.Add(child);
 			return child;
 		}
 
-		public FluentTags.ATag<ParentType> Sup(FluentTags.SupTag child)
+		public ATag<ParentType> Sup(SupTag child)
 		{
 			this.Controls.Add(child);
 			return this;
 		}
 
-		public FluentTags.SupTag<FluentTags.ATag<ParentType>> Sup(string text)
+		public SupTag<ATag<ParentType>> Sup(string text)
 		{
-			FluentTags.SupTag<FluentTags.ATag<ParentType>> child = new FluentTags.SupTag<FluentTags.ATag<ParentType>>(this);
+			SupTag<ATag<ParentType>> child = new SupTag<ATag<ParentType>>(this);
 			LiteralControl literalControl = new LiteralControl(text);
 			this.Controls.Add(child);
 			child.Controls.Add(literalControl);
 			return child;
 		}
 
-		public FluentTags.SupTag<FluentTags.ATag<ParentType>> Sup(System.Web.UI.Control control)
+		public SupTag<ATag<ParentType>> Sup(Control control)
 		{
-			FluentTags.SupTag<FluentTags.ATag<ParentType>> child = new FluentTags.SupTag<FluentTags.ATag<ParentType>>(this);
+			SupTag<ATag<ParentType>> child = new SupTag<ATag<ParentType>>(this);
 			this.Controls.Add(child);
 			child.Controls.Add(control);
 			return child;
 		}
 
-		public FluentTags.SupTag<FluentTags.ATag<ParentType>> Sup(object value)
+		public SupTag<ATag<ParentType>> Sup(object value)
 		{
-			FluentTags.SupTag<FluentTags.ATag<ParentType>> child = new FluentTags.SupTag<FluentTags.ATag<ParentType>>(this);
+			SupTag<ATag<ParentType>> child = new SupTag<ATag<ParentType>>(this);
 			LiteralControl literalControl = new LiteralControl((this.SafeString(value)));
 			this.Controls.Add(child);
 			child.Controls.Add(literalControl);
@@ -491,7 +491,7 @@ namespace FluentTags
 		/// its children. Children render in the order they were added, so calls that mix Text and
 		/// element methods keep that order.
 		/// </summary>
-		public FluentTags.ATag<ParentType> Text(string text)
+		public ATag<ParentType> Text(string text)
 		{
 			this.Controls.Add(new LiteralControl(text));
 			return this;
@@ -500,7 +500,7 @@ namespace FluentTags
 		/// <summary>
 		/// Goes through SafeString first and then adds the result the same way as Text(string).
 		/// </summary>
-		public FluentTags.ATag<ParentType> Text(object value)
+		public ATag<ParentType> Text(object value)
 		{
 			this.Controls.Add(new LiteralControl((this.SafeString(value))));
 			return this;

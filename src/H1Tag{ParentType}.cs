@@ -1,3 +1,6 @@
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+
 namespace FluentTags
 {
 
@@ -6,7 +9,7 @@ namespace FluentTags
      /// inside it, or this heading. The ParentType argument is kept so a chain can step back up to
      /// the control this heading was built under.
      /// </summary>
-     public class H1Tag<ParentType> : ChildTag<H1Tag<ParentType>, ParentType> where ParentType : System.Web.UI.HtmlControls.HtmlGenericControl
+     public class H1Tag<ParentType> : ChildTag<H1Tag<ParentType>, ParentType> where ParentType : HtmlGenericControl
      {
 
 		 /// <summary>
@@ -22,11 +25,11 @@ namespace FluentTags
 		 /// Overloads with no argument add an empty child and return it, so the caller fills it in
 		 /// through the returned object.
 		 /// </summary>
-		 public FluentTags.ATag<H1Tag<ParentType>> A()
+		 public ATag<H1Tag<ParentType>> A()
          {
              // The new child gets this heading as its parent, so ending the link's chain leads
              // back here.
-             var retVal = new FluentTags.ATag<H1Tag<ParentType>>(this);
+             var retVal = new ATag<H1Tag<ParentType>>(this);
              this.Controls.Add(retVal);
              return retVal;
          }
@@ -34,7 +37,7 @@ namespace FluentTags
          /// Overloads taking a ready-made child add it as given and return this heading, not the
          /// child, so the next call in the chain goes to the heading again.
          /// </summary>
-         public H1Tag<ParentType> A(FluentTags.ATag child)
+         public H1Tag<ParentType> A(ATag child)
          {
              this.Controls.Add(child);
              return this;
@@ -44,12 +47,12 @@ namespace FluentTags
          /// this heading before the literal is added, so the child's position among its siblings
          /// follows the call order.
          /// </summary>
-         public FluentTags.ATag<H1Tag<ParentType>> A(string text)
+         public ATag<H1Tag<ParentType>> A(string text)
          {
-             var retVal = new FluentTags.ATag<H1Tag<ParentType>>(this);
+             var retVal = new ATag<H1Tag<ParentType>>(this);
              // The text goes into a LiteralControl, so it is written out exactly as passed, with
              // no encoding.
-             var literal = new System.Web.UI.LiteralControl(text);
+             var literal = new LiteralControl(text);
              this.Controls.Add(retVal);
              retVal.Controls.Add(literal);
              return retVal;
@@ -58,9 +61,9 @@ namespace FluentTags
          /// The passed control becomes the child's content. Being added to a second Controls
          /// collection takes it out of any parent it had before.
          /// </summary>
-         public FluentTags.ATag<H1Tag<ParentType>> A(System.Web.UI.Control control)
+         public ATag<H1Tag<ParentType>> A(Control control)
          {
-             var retVal = new FluentTags.ATag<H1Tag<ParentType>>(this);
+             var retVal = new ATag<H1Tag<ParentType>>(this);
              this.Controls.Add(retVal);
              retVal.Controls.Add(control);
              return retVal;
@@ -70,47 +73,47 @@ namespace FluentTags
          /// does the conversion, so null and non-string values are handled by that method, not in
          /// this class.
          /// </summary>
-         public FluentTags.ATag<H1Tag<ParentType>> A(object value)
+         public ATag<H1Tag<ParentType>> A(object value)
          {
-             var retVal = new FluentTags.ATag<H1Tag<ParentType>>(this);
+             var retVal = new ATag<H1Tag<ParentType>>(this);
              // SafeString converts the value before it is wrapped. Any rule for null comes from
              // that method.
-             var literal = new System.Web.UI.LiteralControl(SafeString(value));
+             var literal = new LiteralControl(SafeString(value));
              this.Controls.Add(retVal);
              retVal.Controls.Add(literal);
              return retVal;
          }
 
-         public FluentTags.BTag<H1Tag<ParentType>> B()
+         public BTag<H1Tag<ParentType>> B()
          {
-             var retVal = new FluentTags.BTag<H1Tag<ParentType>>(this);
+             var retVal = new BTag<H1Tag<ParentType>>(this);
              this.Controls.Add(retVal);
              return retVal;
          }
-         public H1Tag<ParentType> B(FluentTags.BTag child)
+         public H1Tag<ParentType> B(BTag child)
          {
              this.Controls.Add(child);
              return this;
          }
-         public FluentTags.BTag<H1Tag<ParentType>> B(string text)
+         public BTag<H1Tag<ParentType>> B(string text)
          {
-             var retVal = new FluentTags.BTag<H1Tag<ParentType>>(this);
-             var literal = new System.Web.UI.LiteralControl(text);
+             var retVal = new BTag<H1Tag<ParentType>>(this);
+             var literal = new LiteralControl(text);
              this.Controls.Add(retVal);
              retVal.Controls.Add(literal);
              return retVal;
          }
-         public FluentTags.BTag<H1Tag<ParentType>> B(System.Web.UI.Control control)
+         public BTag<H1Tag<ParentType>> B(Control control)
          {
-             var retVal = new FluentTags.BTag<H1Tag<ParentType>>(this);
+             var retVal = new BTag<H1Tag<ParentType>>(this);
              this.Controls.Add(retVal);
              retVal.Controls.Add(control);
              return retVal;
          }
-         public FluentTags.BTag<H1Tag<ParentType>> B(object value)
+         public BTag<H1Tag<ParentType>> B(object value)
          {
-             var retVal = new FluentTags.BTag<H1Tag<ParentType>>(this);
-             var literal = new System.Web.UI.LiteralControl(SafeString(value));
+             var retVal = new BTag<H1Tag<ParentType>>(this);
+             var literal = new LiteralControl(SafeString(value));
              this.Controls.Add(retVal);
              retVal.Controls.Add(literal);
              return retVal;
@@ -119,83 +122,83 @@ namespace FluentTags
          /// <summary>
          /// A line break takes no content, so only the empty and ready-made forms exist.
          /// </summary>
-         public FluentTags.BRTag<H1Tag<ParentType>> BR()
+         public BRTag<H1Tag<ParentType>> BR()
          {
-             var retVal = new FluentTags.BRTag<H1Tag<ParentType>>(this);
+             var retVal = new BRTag<H1Tag<ParentType>>(this);
              this.Controls.Add(retVal);
              return retVal;
          }
-         public H1Tag<ParentType> BR(FluentTags.BRTag child)
+         public H1Tag<ParentType> BR(BRTag child)
          {
              this.Controls.Add(child);
              return this;
          }
 
-         public FluentTags.EMTag<H1Tag<ParentType>> EM()
+         public EMTag<H1Tag<ParentType>> EM()
          {
-             var retVal = new FluentTags.EMTag<H1Tag<ParentType>>(this);
+             var retVal = new EMTag<H1Tag<ParentType>>(this);
              this.Controls.Add(retVal);
              return retVal;
          }
-         public H1Tag<ParentType> EM(FluentTags.EMTag child)
+         public H1Tag<ParentType> EM(EMTag child)
          {
              this.Controls.Add(child);
              return this;
          }
-         public FluentTags.EMTag<H1Tag<ParentType>> EM(string text)
+         public EMTag<H1Tag<ParentType>> EM(string text)
          {
-             var retVal = new FluentTags.EMTag<H1Tag<ParentType>>(this);
-             var literal = new System.Web.UI.LiteralControl(text);
+             var retVal = new EMTag<H1Tag<ParentType>>(this);
+             var literal = new LiteralControl(text);
              this.Controls.Add(retVal);
              retVal.Controls.Add(literal);
              return retVal;
          }
-         public FluentTags.EMTag<H1Tag<ParentType>> EM(System.Web.UI.Control control)
+         public EMTag<H1Tag<ParentType>> EM(Control control)
          {
-             var retVal = new FluentTags.EMTag<H1Tag<ParentType>>(this);
+             var retVal = new EMTag<H1Tag<ParentType>>(this);
              this.Controls.Add(retVal);
              retVal.Controls.Add(control);
              return retVal;
          }
-         public FluentTags.EMTag<H1Tag<ParentType>> EM(object value)
+         public EMTag<H1Tag<ParentType>> EM(object value)
          {
-             var retVal = new FluentTags.EMTag<H1Tag<ParentType>>(this);
-             var literal = new System.Web.UI.LiteralControl(SafeString(value));
+             var retVal = new EMTag<H1Tag<ParentType>>(this);
+             var literal = new LiteralControl(SafeString(value));
              this.Controls.Add(retVal);
              retVal.Controls.Add(literal);
              return retVal;
          }
 
-         public FluentTags.ITag<H1Tag<ParentType>> I()
+         public ITag<H1Tag<ParentType>> I()
          {
-             var retVal = new FluentTags.ITag<H1Tag<ParentType>>(this);
+             var retVal = new ITag<H1Tag<ParentType>>(this);
              this.Controls.Add(retVal);
              return retVal;
          }
-         public H1Tag<ParentType> I(FluentTags.ITag child)
+         public H1Tag<ParentType> I(ITag child)
          {
              this.Controls.Add(child);
              return this;
          }
-         public FluentTags.ITag<H1Tag<ParentType>> I(string text)
+         public ITag<H1Tag<ParentType>> I(string text)
          {
-             var retVal = new FluentTags.ITag<H1Tag<ParentType>>(this);
-             var literal = new System.Web.UI.LiteralControl(text);
+             var retVal = new ITag<H1Tag<ParentType>>(this);
+             var literal = new LiteralControl(text);
              this.Controls.Add(retVal);
              retVal.Controls.Add(literal);
              return retVal;
          }
-         public FluentTags.ITag<H1Tag<ParentType>> I(System.Web.UI.Control control)
+         public ITag<H1Tag<ParentType>> I(Control control)
          {
-             var retVal = new FluentTags.ITag<H1Tag<ParentType>>(this);
+             var retVal = new ITag<H1Tag<ParentType>>(this);
              this.Controls.Add(retVal);
              retVal.Controls.Add(control);
              return retVal;
          }
-         public FluentTags.ITag<H1Tag<ParentType>> I(object value)
+         public ITag<H1Tag<ParentType>> I(object value)
          {
-             var retVal = new FluentTags.ITag<H1Tag<ParentType>>(this);
-             var literal = new System.Web.UI.LiteralControl(SafeString(value));
+             var retVal = new ITag<H1Tag<ParentType>>(this);
+             var literal = new LiteralControl(SafeString(value));
              this.Controls.Add(retVal);
              retVal.Controls.Add(literal);
              return retVal;
@@ -204,153 +207,153 @@ namespace FluentTags
          /// <summary>
          /// Images take no text or nested control, so only the empty and ready-made forms exist.
          /// </summary>
-         public FluentTags.ImgTag<H1Tag<ParentType>> Img()
+         public ImgTag<H1Tag<ParentType>> Img()
          {
-             var retVal = new FluentTags.ImgTag<H1Tag<ParentType>>(this);
+             var retVal = new ImgTag<H1Tag<ParentType>>(this);
              this.Controls.Add(retVal);
              return retVal;
          }
-         public H1Tag<ParentType> Img(FluentTags.ImgTag child)
+         public H1Tag<ParentType> Img(ImgTag child)
          {
              this.Controls.Add(child);
              return this;
          }
 
-         public FluentTags.SpanTag<H1Tag<ParentType>> Span()
+         public SpanTag<H1Tag<ParentType>> Span()
          {
-             var retVal = new FluentTags.SpanTag<H1Tag<ParentType>>(this);
+             var retVal = new SpanTag<H1Tag<ParentType>>(this);
              this.Controls.Add(retVal);
              return retVal;
          }
-         public H1Tag<ParentType> Span(FluentTags.SpanTag child)
+         public H1Tag<ParentType> Span(SpanTag child)
          {
              this.Controls.Add(child);
              return this;
          }
-         public FluentTags.SpanTag<H1Tag<ParentType>> Span(string text)
+         public SpanTag<H1Tag<ParentType>> Span(string text)
          {
-             var retVal = new FluentTags.SpanTag<H1Tag<ParentType>>(this);
-             var literal = new System.Web.UI.LiteralControl(text);
+             var retVal = new SpanTag<H1Tag<ParentType>>(this);
+             var literal = new LiteralControl(text);
              this.Controls.Add(retVal);
              retVal.Controls.Add(literal);
              return retVal;
          }
-         public FluentTags.SpanTag<H1Tag<ParentType>> Span(System.Web.UI.Control control)
+         public SpanTag<H1Tag<ParentType>> Span(Control control)
          {
-             var retVal = new FluentTags.SpanTag<H1Tag<ParentType>>(this);
+             var retVal = new SpanTag<H1Tag<ParentType>>(this);
              this.Controls.Add(retVal);
              retVal.Controls.Add(control);
              return retVal;
          }
-         public FluentTags.SpanTag<H1Tag<ParentType>> Span(object value)
+         public SpanTag<H1Tag<ParentType>> Span(object value)
          {
-             var retVal = new FluentTags.SpanTag<H1Tag<ParentType>>(this);
-             var literal = new System.Web.UI.LiteralControl(SafeString(value));
+             var retVal = new SpanTag<H1Tag<ParentType>>(this);
+             var literal = new LiteralControl(SafeString(value));
              this.Controls.Add(retVal);
              retVal.Controls.Add(literal);
              return retVal;
          }
 
-         public FluentTags.StrongTag<H1Tag<ParentType>> Strong()
+         public StrongTag<H1Tag<ParentType>> Strong()
          {
-             var retVal = new FluentTags.StrongTag<H1Tag<ParentType>>(this);
+             var retVal = new StrongTag<H1Tag<ParentType>>(this);
              this.Controls.Add(retVal);
              return retVal;
          }
-         public H1Tag<ParentType> Strong(FluentTags.StrongTag child)
+         public H1Tag<ParentType> Strong(StrongTag child)
          {
              this.Controls.Add(child);
              return this;
          }
-         public FluentTags.StrongTag<H1Tag<ParentType>> Strong(string text)
+         public StrongTag<H1Tag<ParentType>> Strong(string text)
          {
-             var retVal = new FluentTags.StrongTag<H1Tag<ParentType>>(this);
-             var literal = new System.Web.UI.LiteralControl(text);
+             var retVal = new StrongTag<H1Tag<ParentType>>(this);
+             var literal = new LiteralControl(text);
              this.Controls.Add(retVal);
              retVal.Controls.Add(literal);
              return retVal;
          }
-         public FluentTags.StrongTag<H1Tag<ParentType>> Strong(System.Web.UI.Control control)
+         public StrongTag<H1Tag<ParentType>> Strong(Control control)
          {
-             var retVal = new FluentTags.StrongTag<H1Tag<ParentType>>(this);
+             var retVal = new StrongTag<H1Tag<ParentType>>(this);
              this.Controls.Add(retVal);
              retVal.Controls.Add(control);
              return retVal;
          }
-         public FluentTags.StrongTag<H1Tag<ParentType>> Strong(object value)
+         public StrongTag<H1Tag<ParentType>> Strong(object value)
          {
-             var retVal = new FluentTags.StrongTag<H1Tag<ParentType>>(this);
-             var literal = new System.Web.UI.LiteralControl(SafeString(value));
+             var retVal = new StrongTag<H1Tag<ParentType>>(this);
+             var literal = new LiteralControl(SafeString(value));
              this.Controls.Add(retVal);
              retVal.Controls.Add(literal);
              return retVal;
          }
 
-         public FluentTags.SubTag<H1Tag<ParentType>> Sub()
+         public SubTag<H1Tag<ParentType>> Sub()
          {
-             var retVal = new FluentTags.SubTag<H1Tag<ParentType>>(this);
+             var retVal = new SubTag<H1Tag<ParentType>>(this);
              this.Controls.Add(retVal);
              return retVal;
          }
-         public H1Tag<ParentType> Sub(FluentTags.SubTag child)
+         public H1Tag<ParentType> Sub(SubTag child)
          {
              this.Controls.Add(child);
              return this;
          }
-         public FluentTags.SubTag<H1Tag<ParentType>> Sub(string text)
+         public SubTag<H1Tag<ParentType>> Sub(string text)
          {
-             var retVal = new FluentTags.SubTag<H1Tag<ParentType>>(this);
-             var literal = new System.Web.UI.LiteralControl(text);
+             var retVal = new SubTag<H1Tag<ParentType>>(this);
+             var literal = new LiteralControl(text);
              this.Controls.Add(retVal);
              retVal.Controls.Add(literal);
              return retVal;
          }
-         public FluentTags.SubTag<H1Tag<ParentType>> Sub(System.Web.UI.Control control)
+         public SubTag<H1Tag<ParentType>> Sub(Control control)
          {
-             var retVal = new FluentTags.SubTag<H1Tag<ParentType>>(this);
+             var retVal = new SubTag<H1Tag<ParentType>>(this);
              this.Controls.Add(retVal);
              retVal.Controls.Add(control);
              return retVal;
          }
-         public FluentTags.SubTag<H1Tag<ParentType>> Sub(object value)
+         public SubTag<H1Tag<ParentType>> Sub(object value)
          {
-             var retVal = new FluentTags.SubTag<H1Tag<ParentType>>(this);
-             var literal = new System.Web.UI.LiteralControl(SafeString(value));
+             var retVal = new SubTag<H1Tag<ParentType>>(this);
+             var literal = new LiteralControl(SafeString(value));
              this.Controls.Add(retVal);
              retVal.Controls.Add(literal);
              return retVal;
          }
 
-         public FluentTags.SupTag<H1Tag<ParentType>> Sup()
+         public SupTag<H1Tag<ParentType>> Sup()
          {
-             var retVal = new FluentTags.SupTag<H1Tag<ParentType>>(this);
+             var retVal = new SupTag<H1Tag<ParentType>>(this);
              this.Controls.Add(retVal);
              return retVal;
          }
-         public H1Tag<ParentType> Sup(FluentTags.SupTag child)
+         public H1Tag<ParentType> Sup(SupTag child)
          {
              this.Controls.Add(child);
              return this;
          }
-         public FluentTags.SupTag<H1Tag<ParentType>> Sup(string text)
+         public SupTag<H1Tag<ParentType>> Sup(string text)
          {
-             var retVal = new FluentTags.SupTag<H1Tag<ParentType>>(this);
-             var literal = new System.Web.UI.LiteralControl(text);
+             var retVal = new SupTag<H1Tag<ParentType>>(this);
+             var literal = new LiteralControl(text);
              this.Controls.Add(retVal);
              retVal.Controls.Add(literal);
              return retVal;
          }
-         public FluentTags.SupTag<H1Tag<ParentType>> Sup(System.Web.UI.Control control)
+         public SupTag<H1Tag<ParentType>> Sup(Control control)
          {
-             var retVal = new FluentTags.SupTag<H1Tag<ParentType>>(this);
+             var retVal = new SupTag<H1Tag<ParentType>>(this);
              this.Controls.Add(retVal);
              retVal.Controls.Add(control);
              return retVal;
          }
-         public FluentTags.SupTag<H1Tag<ParentType>> Sup(object value)
+         public SupTag<H1Tag<ParentType>> Sup(object value)
          {
-             var retVal = new FluentTags.SupTag<H1Tag<ParentType>>(this);
-             var literal = new System.Web.UI.LiteralControl(SafeString(value));
+             var retVal = new SupTag<H1Tag<ParentType>>(this);
+             var literal = new LiteralControl(SafeString(value));
              this.Controls.Add(retVal);
              retVal.Controls.Add(literal);
              return retVal;
@@ -362,7 +365,7 @@ namespace FluentTags
          /// </summary>
          public H1Tag<ParentType> Text(string text)
          {
-             var literal = new System.Web.UI.LiteralControl(text);
+             var literal = new LiteralControl(text);
              this.Controls.Add(literal);
              return this;
          }
@@ -371,7 +374,7 @@ namespace FluentTags
          /// </summary>
          public H1Tag<ParentType> Text(object value)
          {
-             var literal = new System.Web.UI.LiteralControl(SafeString(value));
+             var literal = new LiteralControl(SafeString(value));
              this.Controls.Add(literal);
              return this;
          }

@@ -1,3 +1,5 @@
+using System.Web.UI;
+
 namespace FluentTags
 {
 
@@ -22,7 +24,7 @@ namespace FluentTags
         /// </summary>
         public H2Tag(string text) :this()
         {
-            var literal = new System.Web.UI.LiteralControl(text);
+            var literal = new LiteralControl(text);
             this.Controls.Add(literal);
         }
 
@@ -32,25 +34,25 @@ namespace FluentTags
         /// </summary>
         public H2Tag(object value) : this()
         {
-            var literal = new System.Web.UI.LiteralControl(SafeString(value));
+            var literal = new LiteralControl(SafeString(value));
             this.Controls.Add(literal);
         }
         /// <summary>
         /// The control is moved into this heading. If it already had a parent, it is taken out of
         /// that parent's collection.
         /// </summary>
-        public H2Tag(System.Web.UI.Control control) : this()
+        public H2Tag(Control control) : this()
         {
             this.Controls.Add(control);
         }
 
-        public FluentTags.ATag<H2Tag> A()
+        public ATag<H2Tag> A()
         {
-            var retVal = new FluentTags.ATag<H2Tag>(this);
+            var retVal = new ATag<H2Tag>(this);
             this.Controls.Add(retVal);
             return retVal;
         }
-        public H2Tag A(FluentTags.ATag child)
+        public H2Tag A(ATag child)
         {
             this.Controls.Add(child);
             return this;
@@ -59,19 +61,19 @@ namespace FluentTags
         /// The child is attached before the literal goes into it. A fresh child has no other
         /// content, so the output is the same in either order.
         /// </summary>
-        public FluentTags.ATag<H2Tag> A(string text)
+        public ATag<H2Tag> A(string text)
         {
-            var retVal = new FluentTags.ATag<H2Tag>(this);
+            var retVal = new ATag<H2Tag>(this);
             this.Controls.Add(retVal);
             // LiteralControl writes the text as is, so any markup in it is output without
             // encoding.
-            var literal = new System.Web.UI.LiteralControl(text);
+            var literal = new LiteralControl(text);
             retVal.Controls.Add(literal);
             return retVal;
         }
-        public FluentTags.ATag<H2Tag> A(System.Web.UI.Control control)
+        public ATag<H2Tag> A(Control control)
         {
-            var retVal = new FluentTags.ATag<H2Tag>(this);
+            var retVal = new ATag<H2Tag>(this);
             this.Controls.Add(retVal);
             retVal.Controls.Add(control);
             return retVal;
@@ -80,38 +82,38 @@ namespace FluentTags
         /// The object overloads delegate to the string overload after SafeString, so any change to
         /// how text is wrapped belongs in the string form alone.
         /// </summary>
-        public FluentTags.ATag<H2Tag> A(object value)
+        public ATag<H2Tag> A(object value)
         {
             return A(SafeString(value));
         }
 
-        public FluentTags.BTag<H2Tag> B()
+        public BTag<H2Tag> B()
         {
-            var retVal = new FluentTags.BTag<H2Tag>(this);
+            var retVal = new BTag<H2Tag>(this);
             this.Controls.Add(retVal);
             return retVal;
         }
-        public H2Tag B(FluentTags.BTag child)
+        public H2Tag B(BTag child)
         {
             this.Controls.Add(child);
             return this;
         }
-        public FluentTags.BTag<H2Tag> B(string text)
+        public BTag<H2Tag> B(string text)
         {
-            var retVal = new FluentTags.BTag<H2Tag>(this);
+            var retVal = new BTag<H2Tag>(this);
             this.Controls.Add(retVal);
-            var literal = new System.Web.UI.LiteralControl(text);
+            var literal = new LiteralControl(text);
             retVal.Controls.Add(literal);
             return retVal;
         }
-        public FluentTags.BTag<H2Tag> B(System.Web.UI.Control control)
+        public BTag<H2Tag> B(Control control)
         {
-            var retVal = new FluentTags.BTag<H2Tag>(this);
+            var retVal = new BTag<H2Tag>(this);
             this.Controls.Add(retVal);
             retVal.Controls.Add(control);
             return retVal;
         }
-        public FluentTags.BTag<H2Tag> B(object value)
+        public BTag<H2Tag> B(object value)
         {
             return B(SafeString(value));
         }
@@ -119,76 +121,76 @@ namespace FluentTags
         /// <summary>
         /// A line break takes no content, so only the empty and ready-made forms are offered.
         /// </summary>
-        public FluentTags.BRTag<H2Tag> BR()
+        public BRTag<H2Tag> BR()
         {
-            var retVal = new FluentTags.BRTag<H2Tag>(this);
+            var retVal = new BRTag<H2Tag>(this);
             this.Controls.Add(retVal);
             return retVal;
         }
-        public H2Tag BR(FluentTags.BRTag child)
+        public H2Tag BR(BRTag child)
         {
             this.Controls.Add(child);
             return this;
         }
 
-        public FluentTags.EMTag<H2Tag> EM()
+        public EMTag<H2Tag> EM()
         {
-            var retVal = new FluentTags.EMTag<H2Tag>(this);
+            var retVal = new EMTag<H2Tag>(this);
             this.Controls.Add(retVal);
             return retVal;
         }
-        public H2Tag EM(FluentTags.EMTag child)
+        public H2Tag EM(EMTag child)
         {
             this.Controls.Add(child);
             return this;
         }
-        public FluentTags.EMTag<H2Tag> EM(string text)
+        public EMTag<H2Tag> EM(string text)
         {
-            var retVal = new FluentTags.EMTag<H2Tag>(this);
+            var retVal = new EMTag<H2Tag>(this);
             this.Controls.Add(retVal);
-            var literal = new System.Web.UI.LiteralControl(text);
+            var literal = new LiteralControl(text);
             retVal.Controls.Add(literal);
             return retVal;
         }
-        public FluentTags.EMTag<H2Tag> EM(System.Web.UI.Control control)
+        public EMTag<H2Tag> EM(Control control)
         {
-            var retVal = new FluentTags.EMTag<H2Tag>(this);
+            var retVal = new EMTag<H2Tag>(this);
             this.Controls.Add(retVal);
             retVal.Controls.Add(control);
             return retVal;
         }
-        public FluentTags.EMTag<H2Tag> EM(object value)
+        public EMTag<H2Tag> EM(object value)
         {
             return EM(SafeString(value));
         }
 
-        public FluentTags.ITag<H2Tag> I()
+        public ITag<H2Tag> I()
         {
-            var retVal = new FluentTags.ITag<H2Tag>(this);
+            var retVal = new ITag<H2Tag>(this);
             this.Controls.Add(retVal);
             return retVal;
         }
-        public H2Tag I(FluentTags.ITag child)
+        public H2Tag I(ITag child)
         {
             this.Controls.Add(child);
             return this;
         }
-        public FluentTags.ITag<H2Tag> I(string text)
+        public ITag<H2Tag> I(string text)
         {
-            var retVal = new FluentTags.ITag<H2Tag>(this);
+            var retVal = new ITag<H2Tag>(this);
             this.Controls.Add(retVal);
-            var literal = new System.Web.UI.LiteralControl(text);
+            var literal = new LiteralControl(text);
             retVal.Controls.Add(literal);
             return retVal;
         }
-        public FluentTags.ITag<H2Tag> I(System.Web.UI.Control control)
+        public ITag<H2Tag> I(Control control)
         {
-            var retVal = new FluentTags.ITag<H2Tag>(this);
+            var retVal = new ITag<H2Tag>(this);
             this.Controls.Add(retVal);
             retVal.Controls.Add(control);
             return retVal;
         }
-        public FluentTags.ITag<H2Tag> I(object value)
+        public ITag<H2Tag> I(object value)
         {
             return I(SafeString(value));
         }
@@ -196,138 +198,138 @@ namespace FluentTags
         /// <summary>
         /// Images take no content, so only the empty and ready-made forms are offered.
         /// </summary>
-        public FluentTags.ImgTag<H2Tag> Img()
+        public ImgTag<H2Tag> Img()
         {
-            var retVal = new FluentTags.ImgTag<H2Tag>(this);
+            var retVal = new ImgTag<H2Tag>(this);
             this.Controls.Add(retVal);
             return retVal;
         }
-        public H2Tag Img(FluentTags.ImgTag child)
+        public H2Tag Img(ImgTag child)
         {
             this.Controls.Add(child);
             return this;
         }
 
-        public FluentTags.SpanTag<H2Tag> Span()
+        public SpanTag<H2Tag> Span()
         {
-            var retVal = new FluentTags.SpanTag<H2Tag>(this);
+            var retVal = new SpanTag<H2Tag>(this);
             this.Controls.Add(retVal);
             return retVal;
         }
-        public H2Tag Span(FluentTags.SpanTag child)
+        public H2Tag Span(SpanTag child)
         {
             this.Controls.Add(child);
             return this;
         }
-        public FluentTags.SpanTag<H2Tag> Span(string text)
+        public SpanTag<H2Tag> Span(string text)
         {
-            var retVal = new FluentTags.SpanTag<H2Tag>(this);
+            var retVal = new SpanTag<H2Tag>(this);
             this.Controls.Add(retVal);
-            var literal = new System.Web.UI.LiteralControl(text);
+            var literal = new LiteralControl(text);
             retVal.Controls.Add(literal);
             return retVal;
         }
-        public FluentTags.SpanTag<H2Tag> Span(System.Web.UI.Control control)
+        public SpanTag<H2Tag> Span(Control control)
         {
-            var retVal = new FluentTags.SpanTag<H2Tag>(this);
+            var retVal = new SpanTag<H2Tag>(this);
             this.Controls.Add(retVal);
             retVal.Controls.Add(control);
             return retVal;
         }
-        public FluentTags.SpanTag<H2Tag> Span(object value)
+        public SpanTag<H2Tag> Span(object value)
         {
             return Span(SafeString(value));
         }
 
-        public FluentTags.StrongTag<H2Tag> Strong()
+        public StrongTag<H2Tag> Strong()
         {
-            var retVal = new FluentTags.StrongTag<H2Tag>(this);
+            var retVal = new StrongTag<H2Tag>(this);
             this.Controls.Add(retVal);
             return retVal;
         }
-        public H2Tag Strong(FluentTags.StrongTag child)
+        public H2Tag Strong(StrongTag child)
         {
             this.Controls.Add(child);
             return this;
         }
-        public FluentTags.StrongTag<H2Tag> Strong(string text)
+        public StrongTag<H2Tag> Strong(string text)
         {
-            var retVal = new FluentTags.StrongTag<H2Tag>(this);
+            var retVal = new StrongTag<H2Tag>(this);
             this.Controls.Add(retVal);
-            var literal = new System.Web.UI.LiteralControl(text);
+            var literal = new LiteralControl(text);
             retVal.Controls.Add(literal);
             return retVal;
         }
-        public FluentTags.StrongTag<H2Tag> Strong(System.Web.UI.Control control)
+        public StrongTag<H2Tag> Strong(Control control)
         {
-            var retVal = new FluentTags.StrongTag<H2Tag>(this);
+            var retVal = new StrongTag<H2Tag>(this);
             this.Controls.Add(retVal);
             retVal.Controls.Add(control);
             return retVal;
         }
-        public FluentTags.StrongTag<H2Tag> Strong(object value)
+        public StrongTag<H2Tag> Strong(object value)
         {
             return Strong(SafeString(value));
         }
 
-        public FluentTags.SubTag<H2Tag> Sub()
+        public SubTag<H2Tag> Sub()
         {
-            var retVal = new FluentTags.SubTag<H2Tag>(this);
+            var retVal = new SubTag<H2Tag>(this);
             this.Controls.Add(retVal);
             return retVal;
         }
-        public H2Tag Sub(FluentTags.SubTag child)
+        public H2Tag Sub(SubTag child)
         {
             this.Controls.Add(child);
             return this;
         }
-        public FluentTags.SubTag<H2Tag> Sub(string text)
+        public SubTag<H2Tag> Sub(string text)
         {
-            var retVal = new FluentTags.SubTag<H2Tag>(this);
+            var retVal = new SubTag<H2Tag>(this);
             this.Controls.Add(retVal);
-            var literal = new System.Web.UI.LiteralControl(text);
+            var literal = new LiteralControl(text);
             retVal.Controls.Add(literal);
             return retVal;
         }
-        public FluentTags.SubTag<H2Tag> Sub(System.Web.UI.Control control)
+        public SubTag<H2Tag> Sub(Control control)
         {
-            var retVal = new FluentTags.SubTag<H2Tag>(this);
+            var retVal = new SubTag<H2Tag>(this);
             this.Controls.Add(retVal);
             retVal.Controls.Add(control);
             return retVal;
         }
-        public FluentTags.SubTag<H2Tag> Sub(object value)
+        public SubTag<H2Tag> Sub(object value)
         {
             return Sub(SafeString(value));
         }
 
-        public FluentTags.SupTag<H2Tag> Sup()
+        public SupTag<H2Tag> Sup()
         {
-            var retVal = new FluentTags.SupTag<H2Tag>(this);
+            var retVal = new SupTag<H2Tag>(this);
             this.Controls.Add(retVal);
             return retVal;
         }
-        public H2Tag Sup(FluentTags.SupTag child)
+        public H2Tag Sup(SupTag child)
         {
             this.Controls.Add(child);
             return this;
         }
-        public FluentTags.SupTag<H2Tag> Sup(string text)
+        public SupTag<H2Tag> Sup(string text)
         {
-            var retVal = new FluentTags.SupTag<H2Tag>(this);
+            var retVal = new SupTag<H2Tag>(this);
             this.Controls.Add(retVal);
-            var literal = new System.Web.UI.LiteralControl(text);
+            var literal = new LiteralControl(text);
             retVal.Controls.Add(literal);
             return retVal;
         }
-        public FluentTags.SupTag<H2Tag> Sup(System.Web.UI.Control control)
+        public SupTag<H2Tag> Sup(Control control)
         {
-            var retVal = new FluentTags.SupTag<H2Tag>(this);
+            var retVal = new SupTag<H2Tag>(this);
             this.Controls.Add(retVal);
             retVal.Controls.Add(control);
             return retVal;
         }
-        public FluentTags.SupTag<H2Tag> Sup(object value)
+        public SupTag<H2Tag> Sup(object value)
         {
             return Sup(SafeString(value));
         }
@@ -338,7 +340,7 @@ namespace FluentTags
         /// </summary>
         public H2Tag Text(string text)
         {
-            this.Controls.Add(new System.Web.UI.LiteralControl(text));
+            this.Controls.Add(new LiteralControl(text));
             return this;
         }
 
@@ -347,7 +349,7 @@ namespace FluentTags
         /// </summary>
         public H2Tag Text(object value)
         {
-            this.Controls.Add(new System.Web.UI.LiteralControl(SafeString(value)));
+            this.Controls.Add(new LiteralControl(SafeString(value)));
             return this;
         }
 

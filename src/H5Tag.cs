@@ -9,7 +9,7 @@ namespace FluentTags
 	/// control tree. Its child methods pass the heading itself as the parent, so a nested tag can
 	/// tell which heading it belongs to.
 	/// </summary>
-	public class H5Tag : FluentTags.Tag<H5Tag>
+	public class H5Tag : Tag<H5Tag>
 	{
 		public H5Tag() : base("h5")
 		{
@@ -35,7 +35,7 @@ namespace FluentTags
 		/// The control becomes the first child of the heading and is taken out of any parent it had
 		/// before.
 		/// </summary>
-		public H5Tag(System.Web.UI.Control control) : this()
+		public H5Tag(Control control) : this()
 		{
 			this.Controls.Add(control);
 		}
@@ -44,14 +44,14 @@ namespace FluentTags
 		/// Creates an empty anchor typed with this heading as its parent, appends it, and returns
 		/// it so attributes such as Href can be chained next.
 		/// </summary>
-		public FluentTags.ATag<FluentTags.H5Tag> A()
+		public ATag<H5Tag> A()
 		{
-			FluentTags.ATag<FluentTags.H5Tag> child = new FluentTags.ATag<FluentTags.H5Tag>(this);
+			ATag<H5Tag> child = new ATag<H5Tag>(this);
 			this.Controls.Add(child);
 			return child;
 		}
 
-		public FluentTags.H5Tag A(FluentTags.ATag child)
+		public H5Tag A(ATag child)
 		{
 			this.Controls.Add(child);
 			return this;
@@ -61,18 +61,18 @@ namespace FluentTags
 		/// The anchor is added to the heading first and then gets its text. Both steps happen
 		/// before the caller can chain attribute setters on it.
 		/// </summary>
-		public FluentTags.ATag<FluentTags.H5Tag> A(string text)
+		public ATag<H5Tag> A(string text)
 		{
-			FluentTags.ATag<FluentTags.H5Tag> child = new FluentTags.ATag<FluentTags.H5Tag>(this);
+			ATag<H5Tag> child = new ATag<H5Tag>(this);
 			this.Controls.Add(child);
 			LiteralControl literalControl = new LiteralControl(text);
 			child.Controls.Add(literalControl);
 			return child;
 		}
 
-		public FluentTags.ATag<FluentTags.H5Tag> A(System.Web.UI.Control control)
+		public ATag<H5Tag> A(Control control)
 		{
-			FluentTags.ATag<FluentTags.H5Tag> child = new FluentTags.ATag<FluentTags.H5Tag>(this);
+			ATag<H5Tag> child = new ATag<H5Tag>(this);
 			this.Controls.Add(child);
 			child.Controls.Add(control);
 			return child;
@@ -82,278 +82,278 @@ namespace FluentTags
 		/// Passes the value through SafeString and then uses the string overload, so it builds the
 		/// same structure. The other object overloads in this class work the same way.
 		/// </summary>
-		public FluentTags.ATag<FluentTags.H5Tag> A(object value)
+		public ATag<H5Tag> A(object value)
 		{
 			return this.A((this.SafeString(value)));
 		}
 
-		public FluentTags.BTag<FluentTags.H5Tag> B()
+		public BTag<H5Tag> B()
 		{
-			FluentTags.BTag<FluentTags.H5Tag> child = new FluentTags.BTag<FluentTags.H5Tag>(this);
+			BTag<H5Tag> child = new BTag<H5Tag>(this);
 			this.Controls.Add(child);
 			return child;
 		}
 
-		public FluentTags.H5Tag B(FluentTags.BTag child)
+		public H5Tag B(BTag child)
 		{
 			this.Controls.Add(child);
 			return this;
 		}
 
-		public FluentTags.BTag<FluentTags.H5Tag> B(string text)
+		public BTag<H5Tag> B(string text)
 		{
-			FluentTags.BTag<FluentTags.H5Tag> child = new FluentTags.BTag<FluentTags.H5Tag>(this);
+			BTag<H5Tag> child = new BTag<H5Tag>(this);
 			this.Controls.Add(child);
 			LiteralControl literalControl = new LiteralControl(text);
 			child.Controls.Add(literalControl);
 			return child;
 		}
 
-		public FluentTags.BTag<FluentTags.H5Tag> B(System.Web.UI.Control control)
+		public BTag<H5Tag> B(Control control)
 		{
-			FluentTags.BTag<FluentTags.H5Tag> child = new FluentTags.BTag<FluentTags.H5Tag>(this);
+			BTag<H5Tag> child = new BTag<H5Tag>(this);
 			this.Controls.Add(child);
 			child.Controls.Add(control);
 			return child;
 		}
 
-		public FluentTags.BTag<FluentTags.H5Tag> B(object value)
+		public BTag<H5Tag> B(object value)
 		{
 			return this.B((this.SafeString(value)));
 		}
 
-		public FluentTags.BRTag<FluentTags.H5Tag> BR()
+		public BRTag<H5Tag> BR()
 		{
-			FluentTags.BRTag<FluentTags.H5Tag> child = new FluentTags.BRTag<FluentTags.H5Tag>(this);
+			BRTag<H5Tag> child = new BRTag<H5Tag>(this);
 			this.Controls.Add(child);
 			return child;
 		}
 
-		public FluentTags.H5Tag BR(FluentTags.BRTag child)
+		public H5Tag BR(BRTag child)
 		{
 			this.Controls.Add(child);
 			return this;
 		}
 
-		public FluentTags.EMTag<FluentTags.H5Tag> EM()
+		public EMTag<H5Tag> EM()
 		{
-			FluentTags.EMTag<FluentTags.H5Tag> child = new FluentTags.EMTag<FluentTags.H5Tag>(this);
+			EMTag<H5Tag> child = new EMTag<H5Tag>(this);
 			this.Controls.Add(child);
 			return child;
 		}
 
-		public FluentTags.H5Tag EM(FluentTags.EMTag child)
+		public H5Tag EM(EMTag child)
 		{
 			this.Controls.Add(child);
 			return this;
 		}
 
-		public FluentTags.EMTag<FluentTags.H5Tag> EM(string text)
+		public EMTag<H5Tag> EM(string text)
 		{
-			FluentTags.EMTag<FluentTags.H5Tag> child = new FluentTags.EMTag<FluentTags.H5Tag>(this);
+			EMTag<H5Tag> child = new EMTag<H5Tag>(this);
 			this.Controls.Add(child);
 			LiteralControl literalControl = new LiteralControl(text);
 			child.Controls.Add(literalControl);
 			return child;
 		}
 
-		public FluentTags.EMTag<FluentTags.H5Tag> EM(System.Web.UI.Control control)
+		public EMTag<H5Tag> EM(Control control)
 		{
-			FluentTags.EMTag<FluentTags.H5Tag> child = new FluentTags.EMTag<FluentTags.H5Tag>(this);
+			EMTag<H5Tag> child = new EMTag<H5Tag>(this);
 			this.Controls.Add(child);
 			child.Controls.Add(control);
 			return child;
 		}
 
-		public FluentTags.EMTag<FluentTags.H5Tag> EM(object value)
+		public EMTag<H5Tag> EM(object value)
 		{
 			return this.EM((this.SafeString(value)));
 		}
 
-		public FluentTags.ITag<FluentTags.H5Tag> I()
+		public ITag<H5Tag> I()
 		{
-			FluentTags.ITag<FluentTags.H5Tag> child = new FluentTags.ITag<FluentTags.H5Tag>(this);
+			ITag<H5Tag> child = new ITag<H5Tag>(this);
 			this.Controls.Add(child);
 			return child;
 		}
 
-		public FluentTags.H5Tag I(FluentTags.ITag child)
+		public H5Tag I(ITag child)
 		{
 			this.Controls.Add(child);
 			return this;
 		}
 
-		public FluentTags.ITag<FluentTags.H5Tag> I(string text)
+		public ITag<H5Tag> I(string text)
 		{
-			FluentTags.ITag<FluentTags.H5Tag> child = new FluentTags.ITag<FluentTags.H5Tag>(this);
+			ITag<H5Tag> child = new ITag<H5Tag>(this);
 			this.Controls.Add(child);
 			LiteralControl literalControl = new LiteralControl(text);
 			child.Controls.Add(literalControl);
 			return child;
 		}
 
-		public FluentTags.ITag<FluentTags.H5Tag> I(System.Web.UI.Control control)
+		public ITag<H5Tag> I(Control control)
 		{
-			FluentTags.ITag<FluentTags.H5Tag> child = new FluentTags.ITag<FluentTags.H5Tag>(this);
+			ITag<H5Tag> child = new ITag<H5Tag>(this);
 			this.Controls.Add(child);
 			child.Controls.Add(control);
 			return child;
 		}
 
-		public FluentTags.ITag<FluentTags.H5Tag> I(object value)
+		public ITag<H5Tag> I(object value)
 		{
 			return this.I((this.SafeString(value)));
 		}
 
-		public FluentTags.ImgTag<FluentTags.H5Tag> Img()
+		public ImgTag<H5Tag> Img()
 		{
-			FluentTags.ImgTag<FluentTags.H5Tag> child = new FluentTags.ImgTag<FluentTags.H5Tag>(this);
+			ImgTag<H5Tag> child = new ImgTag<H5Tag>(this);
 			this.Controls.Add(child);
 			return child;
 		}
 
-		public FluentTags.H5Tag Img(FluentTags.ImgTag child)
+		public H5Tag Img(ImgTag child)
 		{
 			this.Controls.Add(child);
 			return this;
 		}
 
-		public FluentTags.SpanTag<FluentTags.H5Tag> Span()
+		public SpanTag<H5Tag> Span()
 		{
-			FluentTags.SpanTag<FluentTags.H5Tag> child = new FluentTags.SpanTag<FluentTags.H5Tag>(this);
+			SpanTag<H5Tag> child = new SpanTag<H5Tag>(this);
 			this.Controls.Add(child);
 			return child;
 		}
 
-		public FluentTags.H5Tag Span(FluentTags.SpanTag child)
+		public H5Tag Span(SpanTag child)
 		{
 			this.Controls.Add(child);
 			return this;
 		}
 
-		public FluentTags.SpanTag<FluentTags.H5Tag> Span(string text)
+		public SpanTag<H5Tag> Span(string text)
 		{
-			FluentTags.SpanTag<FluentTags.H5Tag> child = new FluentTags.SpanTag<FluentTags.H5Tag>(this);
+			SpanTag<H5Tag> child = new SpanTag<H5Tag>(this);
 			this.Controls.Add(child);
 			LiteralControl literalControl = new LiteralControl(text);
 			child.Controls.Add(literalControl);
 			return child;
 		}
 
-		public FluentTags.SpanTag<FluentTags.H5Tag> Span(System.Web.UI.Control control)
+		public SpanTag<H5Tag> Span(Control control)
 		{
-			FluentTags.SpanTag<FluentTags.H5Tag> child = new FluentTags.SpanTag<FluentTags.H5Tag>(this);
+			SpanTag<H5Tag> child = new SpanTag<H5Tag>(this);
 			this.Controls.Add(child);
 			child.Controls.Add(control);
 			return child;
 		}
 
-		public FluentTags.SpanTag<FluentTags.H5Tag> Span(object value)
+		public SpanTag<H5Tag> Span(object value)
 		{
 			return this.Span((this.SafeString(value)));
 		}
 
-		public FluentTags.StrongTag<FluentTags.H5Tag> Strong()
+		public StrongTag<H5Tag> Strong()
 		{
-			FluentTags.StrongTag<FluentTags.H5Tag> child = new FluentTags.StrongTag<FluentTags.H5Tag>(this);
+			StrongTag<H5Tag> child = new StrongTag<H5Tag>(this);
 			this.Controls.Add(child);
 			return child;
 		}
 
-		public FluentTags.H5Tag Strong(FluentTags.StrongTag child)
+		public H5Tag Strong(StrongTag child)
 		{
 			this.Controls.Add(child);
 			return this;
 		}
 
-		public FluentTags.StrongTag<FluentTags.H5Tag> Strong(string text)
+		public StrongTag<H5Tag> Strong(string text)
 		{
-			FluentTags.StrongTag<FluentTags.H5Tag> child = new FluentTags.StrongTag<FluentTags.H5Tag>(this);
+			StrongTag<H5Tag> child = new StrongTag<H5Tag>(this);
 			this.Controls.Add(child);
 			LiteralControl literalControl = new LiteralControl(text);
 			child.Controls.Add(literalControl);
 			return child;
 		}
 
-		public FluentTags.StrongTag<FluentTags.H5Tag> Strong(System.Web.UI.Control control)
+		public StrongTag<H5Tag> Strong(Control control)
 		{
-			FluentTags.StrongTag<FluentTags.H5Tag> child = new FluentTags.StrongTag<FluentTags.H5Tag>(this);
+			StrongTag<H5Tag> child = new StrongTag<H5Tag>(this);
 			this.Controls.Add(child);
 			child.Controls.Add(control);
 			return child;
 		}
 
-		public FluentTags.StrongTag<FluentTags.H5Tag> Strong(object value)
+		public StrongTag<H5Tag> Strong(object value)
 		{
 			return this.Strong((this.SafeString(value)));
 		}
 
-		public FluentTags.SubTag<FluentTags.H5Tag> Sub()
+		public SubTag<H5Tag> Sub()
 		{
-			FluentTags.SubTag<FluentTags.H5Tag> child = new FluentTags.SubTag<FluentTags.H5Tag>(this);
+			SubTag<H5Tag> child = new SubTag<H5Tag>(this);
 			this.Controls.Add(child);
 			return child;
 		}
 
-		public FluentTags.H5Tag Sub(FluentTags.SubTag child)
+		public H5Tag Sub(SubTag child)
 		{
 			this.Controls.Add(child);
 			return this;
 		}
 
-		public FluentTags.SubTag<FluentTags.H5Tag> Sub(string text)
+		public SubTag<H5Tag> Sub(string text)
 		{
-			FluentTags.SubTag<FluentTags.H5Tag> child = new FluentTags.SubTag<FluentTags.H5Tag>(this);
+			SubTag<H5Tag> child = new SubTag<H5Tag>(this);
 			this.Controls.Add(child);
 			LiteralControl literalControl = new LiteralControl(text);
 			child.Controls.Add(literalControl);
 			return child;
 		}
 
-		public FluentTags.SubTag<FluentTags.H5Tag> Sub(System.Web.UI.Control control)
+		public SubTag<H5Tag> Sub(Control control)
 		{
-			FluentTags.SubTag<FluentTags.H5Tag> child = new FluentTags.SubTag<FluentTags.H5Tag>(this);
+			SubTag<H5Tag> child = new SubTag<H5Tag>(this);
 			this.Controls.Add(child);
 			child.Controls.Add(control);
 			return child;
 		}
 
-		public FluentTags.SubTag<FluentTags.H5Tag> Sub(object value)
+		public SubTag<H5Tag> Sub(object value)
 		{
 			return this.Sub((this.SafeString(value)));
 		}
 
-		public FluentTags.SupTag<FluentTags.H5Tag> Sup()
+		public SupTag<H5Tag> Sup()
 		{
-			FluentTags.SupTag<FluentTags.H5Tag> child = new FluentTags.SupTag<FluentTags.H5Tag>(this);
+			SupTag<H5Tag> child = new SupTag<H5Tag>(this);
 			this.Controls.Add(child);
 			return child;
 		}
 
-		public FluentTags.H5Tag Sup(FluentTags.SupTag child)
+		public H5Tag Sup(SupTag child)
 		{
 			this.Controls.Add(child);
 			return this;
 		}
 
-		public FluentTags.SupTag<FluentTags.H5Tag> Sup(string text)
+		public SupTag<H5Tag> Sup(string text)
 		{
-			FluentTags.SupTag<FluentTags.H5Tag> child = new FluentTags.SupTag<FluentTags.H5Tag>(this);
+			SupTag<H5Tag> child = new SupTag<H5Tag>(this);
 			this.Controls.Add(child);
 			LiteralControl literalControl = new LiteralControl(text);
 			child.Controls.Add(literalControl);
 			return child;
 		}
 
-		public FluentTags.SupTag<FluentTags.H5Tag> Sup(System.Web.UI.Control control)
+		public SupTag<H5Tag> Sup(Control control)
 		{
-			FluentTags.SupTag<FluentTags.H5Tag> child = new FluentTags.SupTag<FluentTags.H5Tag>(this);
+			SupTag<H5Tag> child = new SupTag<H5Tag>(this);
 			this.Controls.Add(child);
 			child.Controls.Add(control);
 			return child;
 		}
 
-		public FluentTags.SupTag<FluentTags.H5Tag> Sup(object value)
+		public SupTag<H5Tag> Sup(object value)
 		{
 			return this.Sup((this.SafeString(value)));
 		}
@@ -362,13 +362,13 @@ namespace FluentTags
 		/// Adds unencoded text directly under the heading, after any children that are already
 		/// there.
 		/// </summary>
-		public FluentTags.H5Tag Text(string text)
+		public H5Tag Text(string text)
 		{
 			this.Controls.Add(new LiteralControl(text));
 			return this;
 		}
 
-		public FluentTags.H5Tag Text(object value)
+		public H5Tag Text(object value)
 		{
 			this.Controls.Add(new LiteralControl((this.SafeString(value))));
 			return this;
