@@ -214,7 +214,7 @@ namespace FluentTags
 		public BTag<ATag<ParentType>> B(object value)
 		{
 			BTag<ATag<ParentType>> child = new BTag<ATag<ParentType>>(this);
-			LiteralControl literalControl = new LiteralControl((this.SafeString(value)));
+			LiteralControl literalControl = new LiteralControl(this.SafeString(value));
 			this.Controls.Add(child);
 			child.Controls.Add(literalControl);
 			return child;
@@ -269,7 +269,7 @@ namespace FluentTags
 		public EMTag<ATag<ParentType>> EM(object value)
 		{
 			EMTag<ATag<ParentType>> child = new EMTag<ATag<ParentType>>(this);
-			LiteralControl literalControl = new LiteralControl((this.SafeString(value)));
+			LiteralControl literalControl = new LiteralControl(this.SafeString(value));
 			this.Controls.Add(child);
 			child.Controls.Add(literalControl);
 			return child;
@@ -308,7 +308,7 @@ namespace FluentTags
 		public ITag<ATag<ParentType>> I(object value)
 		{
 			ITag<ATag<ParentType>> child = new ITag<ATag<ParentType>>(this);
-			LiteralControl literalControl = new LiteralControl((this.SafeString(value)));
+			LiteralControl literalControl = new LiteralControl(this.SafeString(value));
 			this.Controls.Add(child);
 			child.Controls.Add(literalControl);
 			return child;
@@ -363,7 +363,7 @@ namespace FluentTags
 		public SpanTag<ATag<ParentType>> Span(object value)
 		{
 			SpanTag<ATag<ParentType>> child = new SpanTag<ATag<ParentType>>(this);
-			LiteralControl literalControl = new LiteralControl((this.SafeString(value)));
+			LiteralControl literalControl = new LiteralControl(this.SafeString(value));
 			this.Controls.Add(child);
 			child.Controls.Add(literalControl);
 			return child;
@@ -402,7 +402,7 @@ namespace FluentTags
 		public StrongTag<ATag<ParentType>> Strong(object value)
 		{
 			StrongTag<ATag<ParentType>> child = new StrongTag<ATag<ParentType>>(this);
-			LiteralControl literalControl = new LiteralControl((this.SafeString(value)));
+			LiteralControl literalControl = new LiteralControl(this.SafeString(value));
 			this.Controls.Add(child);
 			child.Controls.Add(literalControl);
 			return child;
@@ -441,7 +441,7 @@ namespace FluentTags
 		public SubTag<ATag<ParentType>> Sub(object value)
 		{
 			SubTag<ATag<ParentType>> child = new SubTag<ATag<ParentType>>(this);
-			LiteralControl literalControl = new LiteralControl((this.SafeString(value)));
+			LiteralControl literalControl = new LiteralControl(this.SafeString(value));
 			this.Controls.Add(child);
 			child.Controls.Add(literalControl);
 			return child;
@@ -480,7 +480,7 @@ namespace FluentTags
 		public SupTag<ATag<ParentType>> Sup(object value)
 		{
 			SupTag<ATag<ParentType>> child = new SupTag<ATag<ParentType>>(this);
-			LiteralControl literalControl = new LiteralControl((this.SafeString(value)));
+			LiteralControl literalControl = new LiteralControl(this.SafeString(value));
 			this.Controls.Add(child);
 			child.Controls.Add(literalControl);
 			return child;
@@ -502,7 +502,7 @@ namespace FluentTags
 		/// </summary>
 		public ATag<ParentType> Text(object value)
 		{
-			this.Controls.Add(new LiteralControl((this.SafeString(value))));
+			this.Controls.Add(new LiteralControl(this.SafeString(value)));
 			return this;
 		}
 

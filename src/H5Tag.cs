@@ -28,7 +28,7 @@ namespace FluentTags
 		/// </summary>
 		public H5Tag(object value) : this()
 		{
-			this.Controls.Add(new LiteralControl((this.SafeString(value))));
+			this.Controls.Add(new LiteralControl(this.SafeString(value)));
 		}
 
 		/// <summary>
@@ -84,7 +84,7 @@ namespace FluentTags
 		/// </summary>
 		public ATag<H5Tag> A(object value)
 		{
-			return this.A((this.SafeString(value)));
+			return this.A(this.SafeString(value));
 		}
 
 		public BTag<H5Tag> B()
@@ -119,7 +119,7 @@ namespace FluentTags
 
 		public BTag<H5Tag> B(object value)
 		{
-			return this.B((this.SafeString(value)));
+			return this.B(this.SafeString(value));
 		}
 
 		public BRTag<H5Tag> BR()
@@ -167,7 +167,7 @@ namespace FluentTags
 
 		public EMTag<H5Tag> EM(object value)
 		{
-			return this.EM((this.SafeString(value)));
+			return this.EM(this.SafeString(value));
 		}
 
 		public ITag<H5Tag> I()
@@ -202,7 +202,7 @@ namespace FluentTags
 
 		public ITag<H5Tag> I(object value)
 		{
-			return this.I((this.SafeString(value)));
+			return this.I(this.SafeString(value));
 		}
 
 		public ImgTag<H5Tag> Img()
@@ -250,7 +250,7 @@ namespace FluentTags
 
 		public SpanTag<H5Tag> Span(object value)
 		{
-			return this.Span((this.SafeString(value)));
+			return this.Span(this.SafeString(value));
 		}
 
 		public StrongTag<H5Tag> Strong()
@@ -285,7 +285,7 @@ namespace FluentTags
 
 		public StrongTag<H5Tag> Strong(object value)
 		{
-			return this.Strong((this.SafeString(value)));
+			return this.Strong(this.SafeString(value));
 		}
 
 		public SubTag<H5Tag> Sub()
@@ -320,7 +320,7 @@ namespace FluentTags
 
 		public SubTag<H5Tag> Sub(object value)
 		{
-			return this.Sub((this.SafeString(value)));
+			return this.Sub(this.SafeString(value));
 		}
 
 		public SupTag<H5Tag> Sup()
@@ -355,7 +355,7 @@ namespace FluentTags
 
 		public SupTag<H5Tag> Sup(object value)
 		{
-			return this.Sup((this.SafeString(value)));
+			return this.Sup(this.SafeString(value));
 		}
 
 		/// <summary>
@@ -370,7 +370,7 @@ namespace FluentTags
 
 		public H5Tag Text(object value)
 		{
-			this.Controls.Add(new LiteralControl((this.SafeString(value))));
+			this.Controls.Add(new LiteralControl(this.SafeString(value)));
 			return this;
 		}
 
