@@ -43,10 +43,9 @@ namespace FluentTags {
         /// SafeString.
         /// </summary>
         public ATag<StrongTag<ParentType>> A(string text) {
-            System.Web.UI.LiteralControl control = new System.Web.UI.LiteralControl(text);
-            // The cast fixes the call to the Control overload, so the literal is placed directly
+            // A LiteralControl binds to the Control overload, so the literal is placed directly
             // inside a new element.
-            return this.A(((Control)(control)));
+            return this.A(new LiteralControl(text));
         }
         
         /// <summary>
@@ -64,8 +63,7 @@ namespace FluentTags {
         /// and skips it.
         /// </summary>
         public ATag<StrongTag<ParentType>> A(object value) {
-            System.Web.UI.LiteralControl control = new System.Web.UI.LiteralControl(this.SafeString(value));
-            return this.A(((Control)(control)));
+            return this.A(new LiteralControl(this.SafeString(value)));
         }
         
         public BTag<StrongTag<ParentType>> B() {
@@ -80,8 +78,7 @@ namespace FluentTags {
         }
         
         public BTag<StrongTag<ParentType>> B(string text) {
-            System.Web.UI.LiteralControl control = new System.Web.UI.LiteralControl(text);
-            return this.B(((Control)(control)));
+            return this.B(new LiteralControl(text));
         }
         
         public BTag<StrongTag<ParentType>> B(Control control) {
@@ -92,8 +89,7 @@ namespace FluentTags {
         }
         
         public BTag<StrongTag<ParentType>> B(object value) {
-            System.Web.UI.LiteralControl control = new System.Web.UI.LiteralControl(this.SafeString(value));
-            return this.B(((Control)(control)));
+            return this.B(new LiteralControl(this.SafeString(value)));
         }
         
         /// <summary>
@@ -122,8 +118,7 @@ namespace FluentTags {
         }
         
         public EMTag<StrongTag<ParentType>> EM(string text) {
-            System.Web.UI.LiteralControl control = new System.Web.UI.LiteralControl(text);
-            return this.EM(((Control)(control)));
+            return this.EM(new LiteralControl(text));
         }
         
         public EMTag<StrongTag<ParentType>> EM(Control control) {
@@ -134,8 +129,7 @@ namespace FluentTags {
         }
         
         public EMTag<StrongTag<ParentType>> EM(object value) {
-            System.Web.UI.LiteralControl control = new System.Web.UI.LiteralControl(this.SafeString(value));
-            return this.EM(((Control)(control)));
+            return this.EM(new LiteralControl(this.SafeString(value)));
         }
         
         public ITag<StrongTag<ParentType>> I() {
@@ -150,8 +144,7 @@ namespace FluentTags {
         }
         
         public ITag<StrongTag<ParentType>> I(string text) {
-            System.Web.UI.LiteralControl control = new System.Web.UI.LiteralControl(text);
-            return this.I(((Control)(control)));
+            return this.I(new LiteralControl(text));
         }
         
         public ITag<StrongTag<ParentType>> I(Control control) {
@@ -162,8 +155,7 @@ namespace FluentTags {
         }
         
         public ITag<StrongTag<ParentType>> I(object value) {
-            System.Web.UI.LiteralControl control = new System.Web.UI.LiteralControl(this.SafeString(value));
-            return this.I(((Control)(control)));
+            return this.I(new LiteralControl(this.SafeString(value)));
         }
         
         /// <summary>
@@ -192,8 +184,7 @@ namespace FluentTags {
         }
         
         public SpanTag<StrongTag<ParentType>> Span(string text) {
-            System.Web.UI.LiteralControl control = new System.Web.UI.LiteralControl(text);
-            return this.Span(((Control)(control)));
+            return this.Span(new LiteralControl(text));
         }
         
         public SpanTag<StrongTag<ParentType>> Span(Control control) {
@@ -204,8 +195,7 @@ namespace FluentTags {
         }
         
         public SpanTag<StrongTag<ParentType>> Span(object value) {
-            System.Web.UI.LiteralControl control = new System.Web.UI.LiteralControl(this.SafeString(value));
-            return this.Span(((Control)(control)));
+            return this.Span(new LiteralControl(this.SafeString(value)));
         }
         
         /// <summary>
@@ -224,8 +214,7 @@ namespace FluentTags {
         }
         
         public StrongTag<StrongTag<ParentType>> Strong(string text) {
-            System.Web.UI.LiteralControl control = new System.Web.UI.LiteralControl(text);
-            return this.Strong(((Control)(control)));
+            return this.Strong(new LiteralControl(text));
         }
         
         public StrongTag<StrongTag<ParentType>> Strong(Control control) {
@@ -236,8 +225,7 @@ namespace FluentTags {
         }
         
         public StrongTag<StrongTag<ParentType>> Strong(object value) {
-            System.Web.UI.LiteralControl control = new System.Web.UI.LiteralControl(this.SafeString(value));
-            return this.Strong(((Control)(control)));
+            return this.Strong(new LiteralControl(this.SafeString(value)));
         }
         
         public SubTag<StrongTag<ParentType>> Sub() {
@@ -252,8 +240,7 @@ namespace FluentTags {
         }
         
         public SubTag<StrongTag<ParentType>> Sub(string text) {
-            System.Web.UI.LiteralControl control = new System.Web.UI.LiteralControl(text);
-            return this.Sub(((Control)(control)));
+            return this.Sub(new LiteralControl(text));
         }
         
         public SubTag<StrongTag<ParentType>> Sub(Control control) {
@@ -264,8 +251,7 @@ namespace FluentTags {
         }
         
         public SubTag<StrongTag<ParentType>> Sub(object value) {
-            System.Web.UI.LiteralControl control = new System.Web.UI.LiteralControl(this.SafeString(value));
-            return this.Sub(((Control)(control)));
+            return this.Sub(new LiteralControl(this.SafeString(value)));
         }
         
         public SupTag<StrongTag<ParentType>> Sup() {
@@ -280,8 +266,7 @@ namespace FluentTags {
         }
         
         public SupTag<StrongTag<ParentType>> Sup(string text) {
-            System.Web.UI.LiteralControl control = new System.Web.UI.LiteralControl(text);
-            return this.Sup(((Control)(control)));
+            return this.Sup(new LiteralControl(text));
         }
         
         public SupTag<StrongTag<ParentType>> Sup(Control control) {
@@ -292,8 +277,7 @@ namespace FluentTags {
         }
         
         public SupTag<StrongTag<ParentType>> Sup(object value) {
-            System.Web.UI.LiteralControl control = new System.Web.UI.LiteralControl(this.SafeString(value));
-            return this.Sup(((Control)(control)));
+            return this.Sup(new LiteralControl(this.SafeString(value)));
         }
         
         /// <summary>
@@ -301,7 +285,7 @@ namespace FluentTags {
         /// overloads, the text goes into the LiteralControl without SafeString.
         /// </summary>
         public StrongTag<ParentType> Text(string text) {
-            this.Controls.Add(new System.Web.UI.LiteralControl(text));
+            this.Controls.Add(new LiteralControl(text));
             return this;
         }
         
@@ -310,7 +294,7 @@ namespace FluentTags {
         /// the content is not already a string.
         /// </summary>
         public StrongTag<ParentType> Text(object value) {
-            this.Controls.Add(new System.Web.UI.LiteralControl(this.SafeString(value)));
+            this.Controls.Add(new LiteralControl(this.SafeString(value)));
             return this;
         }
     }
