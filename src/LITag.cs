@@ -51,8 +51,7 @@ namespace FluentTags
 			public ATag<LITag> A(string text) {
 				var child = new ATag<LITag>(this);
 				Controls.Add(child);
-				var todo = new LiteralControl(text);
-				child.Controls.Add(todo);
+				child.Controls.Add(new LiteralControl(text));
 				return child;
 			}
 
@@ -84,8 +83,7 @@ namespace FluentTags
 			public BTag<LITag> B(string text) {
 				var child = new BTag<LITag>(this);
 				Controls.Add(child);
-				var todo = new LiteralControl(text);
-				child.Controls.Add(todo);
+				child.Controls.Add(new LiteralControl(text));
 				return child;
 			}
 
@@ -113,8 +111,7 @@ namespace FluentTags
 			public BlockquoteTag<LITag> Blockquote(string text) {
 				var child = new BlockquoteTag<LITag>(this);
 				Controls.Add(child);
-				var todo = new LiteralControl(text);
-				child.Controls.Add(todo);
+				child.Controls.Add(new LiteralControl(text));
 				return child;
 			}
 
@@ -156,8 +153,7 @@ namespace FluentTags
 			public DivTag<LITag> Div(string text) {
 				var child = new DivTag<LITag>(this);
 				Controls.Add(child);
-				var todo = new LiteralControl(text);
-				child.Controls.Add(todo);
+				child.Controls.Add(new LiteralControl(text));
 				return child;
 			}
 
@@ -185,8 +181,7 @@ namespace FluentTags
 			public EMTag<LITag> EM(string text) {
 				var child = new EMTag<LITag>(this);
 				Controls.Add(child);
-				var todo = new LiteralControl(text);
-				child.Controls.Add(todo);
+				child.Controls.Add(new LiteralControl(text));
 				return child;
 			}
 
@@ -214,8 +209,7 @@ namespace FluentTags
 			public H1Tag<LITag> H1(string text) {
 				var child = new H1Tag<LITag>(this);
 				Controls.Add(child);
-				var todo = new LiteralControl(text);
-				child.Controls.Add(todo);
+				child.Controls.Add(new LiteralControl(text));
 				return child;
 			}
 
@@ -243,8 +237,7 @@ namespace FluentTags
 			public H2Tag<LITag> H2(string text) {
 				var child = new H2Tag<LITag>(this);
 				Controls.Add(child);
-				var todo = new LiteralControl(text);
-				child.Controls.Add(todo);
+				child.Controls.Add(new LiteralControl(text));
 				return child;
 			}
 
@@ -272,8 +265,7 @@ namespace FluentTags
 			public H3Tag<LITag> H3(string text) {
 				var child = new H3Tag<LITag>(this);
 				Controls.Add(child);
-				var todo = new LiteralControl(text);
-				child.Controls.Add(todo);
+				child.Controls.Add(new LiteralControl(text));
 				return child;
 			}
 
@@ -301,8 +293,7 @@ namespace FluentTags
 			public H4Tag<LITag> H4(string text) {
 				var child = new H4Tag<LITag>(this);
 				Controls.Add(child);
-				var todo = new LiteralControl(text);
-				child.Controls.Add(todo);
+				child.Controls.Add(new LiteralControl(text));
 				return child;
 			}
 
@@ -330,8 +321,7 @@ namespace FluentTags
 			public H5Tag<LITag> H5(string text) {
 				var child = new H5Tag<LITag>(this);
 				Controls.Add(child);
-				var todo = new LiteralControl(text);
-				child.Controls.Add(todo);
+				child.Controls.Add(new LiteralControl(text));
 				return child;
 			}
 
@@ -359,8 +349,7 @@ namespace FluentTags
 			public H6Tag<LITag> H6(string text) {
 				var child = new H6Tag<LITag>(this);
 				Controls.Add(child);
-				var todo = new LiteralControl(text);
-				child.Controls.Add(todo);
+				child.Controls.Add(new LiteralControl(text));
 				return child;
 			}
 
@@ -398,8 +387,7 @@ namespace FluentTags
 			public ITag<LITag> I(string text) {
 				var child = new ITag<LITag>(this);
 				Controls.Add(child);
-				var todo = new LiteralControl(text);
-				child.Controls.Add(todo);
+				child.Controls.Add(new LiteralControl(text));
 				return child;
 			}
 
@@ -447,8 +435,7 @@ namespace FluentTags
 			public PTag<LITag> P(string text) {
 				var child = new PTag<LITag>(this);
 				Controls.Add(child);
-				var todo = new LiteralControl(text);
-				child.Controls.Add(todo);
+				child.Controls.Add(new LiteralControl(text));
 				return child;
 			}
 
@@ -476,8 +463,7 @@ namespace FluentTags
 			public PreTag<LITag> Pre(string text) {
 				var child = new PreTag<LITag>(this);
 				Controls.Add(child);
-				var todo = new LiteralControl(text);
-				child.Controls.Add(todo);
+				child.Controls.Add(new LiteralControl(text));
 				return child;
 			}
 
@@ -505,8 +491,7 @@ namespace FluentTags
 			public SpanTag<LITag> Span(string text) {
 				var child = new SpanTag<LITag>(this);
 				Controls.Add(child);
-				var todo = new LiteralControl(text);
-				child.Controls.Add(todo);
+				child.Controls.Add(new LiteralControl(text));
 				return child;
 			}
 
@@ -534,8 +519,7 @@ namespace FluentTags
 			public StrongTag<LITag> Strong(string text) {
 				var child = new StrongTag<LITag>(this);
 				Controls.Add(child);
-				var todo = new LiteralControl(text);
-				child.Controls.Add(todo);
+				child.Controls.Add(new LiteralControl(text));
 				return child;
 			}
 
@@ -563,8 +547,7 @@ namespace FluentTags
 			public SubTag<LITag> Sub(string text) {
 				var child = new SubTag<LITag>(this);
 				Controls.Add(child);
-				var todo = new LiteralControl(text);
-				child.Controls.Add(todo);
+				child.Controls.Add(new LiteralControl(text));
 				return child;
 			}
 
@@ -592,8 +575,7 @@ namespace FluentTags
 			public SupTag<LITag> Sup(string text) {
 				var child = new SupTag<LITag>(this);
 				Controls.Add(child);
-				var todo = new LiteralControl(text);
-				child.Controls.Add(todo);
+				child.Controls.Add(new LiteralControl(text));
 				return child;
 			}
 
