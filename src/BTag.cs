@@ -51,9 +51,9 @@ namespace FluentTags
         /// Adds a link whose way back up is this standalone bold element.
         /// </summary>
         public ATag<BTag> A() {
-            var child1 = new ATag<BTag>(this);
-            Controls.Add(child1);
-            return child1;
+            var child = new ATag<BTag>(this);
+            Controls.Add(child);
+            return child;
         }
         
         public BTag A(ATag child) {
@@ -66,20 +66,20 @@ namespace FluentTags
         /// the calls differs, not the output.
         /// </summary>
         public ATag<BTag> A(string text) {
-            var child1 = new ATag<BTag>(this);
-            Controls.Add(child1);
+            var child = new ATag<BTag>(this);
+            Controls.Add(child);
             var childContent = new LiteralControl(text);
             
-            child1.Controls.Add(childContent);
+            child.Controls.Add(childContent);
 
-            return child1;
+            return child;
         }
         
         public ATag<BTag> A(Control control) {
-            var child1 = new ATag<BTag>(this);
-            Controls.Add(child1);
-            child1.Controls.Add(control);
-            return child1;
+            var child = new ATag<BTag>(this);
+            Controls.Add(child);
+            child.Controls.Add(control);
+            return child;
         }
         
         /// <summary>
@@ -98,9 +98,9 @@ namespace FluentTags
         /// A nested bold element is the generic BTag&lt;BTag&gt;, not another standalone BTag.
         /// </summary>
         public BTag<BTag> B() {
-            var child1 = new BTag<BTag>(this);
-            Controls.Add(child1);
-            return child1;
+            var child = new BTag<BTag>(this);
+            Controls.Add(child);
+            return child;
         }
         
         /// <summary>
@@ -112,20 +112,20 @@ namespace FluentTags
         }
             
         public BTag<BTag> B(string text) {
-            var child1 = new BTag<BTag>(this);
-            Controls.Add(child1);
+            var child = new BTag<BTag>(this);
+            Controls.Add(child);
             var childContent = new LiteralControl(text);
             
-            child1.Controls.Add(childContent);
+            child.Controls.Add(childContent);
 
-            return child1;
+            return child;
         }
         
         public BTag<BTag> B(Control control) {
-            var child1 = new BTag<BTag>(this);
-            Controls.Add(child1);
-            child1.Controls.Add(control);
-            return child1;
+            var child = new BTag<BTag>(this);
+            Controls.Add(child);
+            child.Controls.Add(control);
+            return child;
         }
         
         /// <summary>
@@ -143,9 +143,9 @@ namespace FluentTags
         /// A break takes no content, so only the empty and prebuilt forms are offered.
         /// </summary>
         public BRTag<BTag> BR() {
-            var child1 = new BRTag<BTag>(this);
-            Controls.Add(child1);
-            return child1;
+            var child = new BRTag<BTag>(this);
+            Controls.Add(child);
+            return child;
         }
         
         public BTag BR(BRTag child) {
@@ -158,9 +158,9 @@ namespace FluentTags
         #region Em
 
         public EMTag<BTag> EM() {
-            var child1 = new EMTag<BTag>(this);
-            Controls.Add(child1);
-            return child1;
+            var child = new EMTag<BTag>(this);
+            Controls.Add(child);
+            return child;
         }
         
         public BTag EM(EMTag child) {
@@ -169,20 +169,20 @@ namespace FluentTags
         }
             
         public EMTag<BTag> EM(string text) {
-            var child1 = new EMTag<BTag>(this);
-            Controls.Add(child1);
+            var child = new EMTag<BTag>(this);
+            Controls.Add(child);
             var childContent = new LiteralControl(text);
             
-            child1.Controls.Add(childContent);
+            child.Controls.Add(childContent);
 
-            return child1;
+            return child;
         }
         
         public EMTag<BTag> EM(Control control) {
-            var child1 = new EMTag<BTag>(this);
-            Controls.Add(child1);
-            child1.Controls.Add(control);
-            return child1;
+            var child = new EMTag<BTag>(this);
+            Controls.Add(child);
+            child.Controls.Add(control);
+            return child;
         }
         
         public EMTag<BTag> EM(object value) {
@@ -194,9 +194,9 @@ namespace FluentTags
         #region I
 
         public ITag<BTag> I() {
-            var child1 = new ITag<BTag>(this);
-            Controls.Add(child1);
-            return child1;
+            var child = new ITag<BTag>(this);
+            Controls.Add(child);
+            return child;
         }
         
         public BTag I(ITag child) {
@@ -205,20 +205,20 @@ namespace FluentTags
         }
             
         public ITag<BTag> I(string text) {
-            var child1 = new ITag<BTag>(this);
-            Controls.Add(child1);
+            var child = new ITag<BTag>(this);
+            Controls.Add(child);
             var childContent = new LiteralControl(text);
             
-            child1.Controls.Add(childContent);
+            child.Controls.Add(childContent);
 
-            return child1;
+            return child;
         }
         
         public ITag<BTag> I(Control control) {
-            var child1 = new ITag<BTag>(this);
-            Controls.Add(child1);
-            child1.Controls.Add(control);
-            return child1;
+            var child = new ITag<BTag>(this);
+            Controls.Add(child);
+            child.Controls.Add(control);
+            return child;
         }
         
         public ITag<BTag> I(object value) {
@@ -233,9 +233,9 @@ namespace FluentTags
         /// Images have no content overloads. Attributes are set on the tag that is returned.
         /// </summary>
         public ImgTag<BTag> Img() {
-            var child1 = new ImgTag<BTag>(this);
-            Controls.Add(child1);
-            return child1;
+            var child = new ImgTag<BTag>(this);
+            Controls.Add(child);
+            return child;
         }
         
         public BTag Img(ImgTag child) {
@@ -248,9 +248,9 @@ namespace FluentTags
         #region Span
 
         public SpanTag<BTag> Span() {
-            var child1 = new SpanTag<BTag>(this);
-            Controls.Add(child1);
-            return child1;
+            var child = new SpanTag<BTag>(this);
+            Controls.Add(child);
+            return child;
         }
         
         public BTag Span(SpanTag child) {
@@ -259,20 +259,20 @@ namespace FluentTags
         }
             
         public SpanTag<BTag> Span(string text) {
-            var child1 = new SpanTag<BTag>(this);
-            Controls.Add(child1);
+            var child = new SpanTag<BTag>(this);
+            Controls.Add(child);
             var childContent = new LiteralControl(text);
             
-            child1.Controls.Add(childContent);
+            child.Controls.Add(childContent);
 
-            return child1;
+            return child;
         }
         
         public SpanTag<BTag> Span(Control control) {
-            var child1 = new SpanTag<BTag>(this);
-            Controls.Add(child1);
-            child1.Controls.Add(control);
-            return child1;
+            var child = new SpanTag<BTag>(this);
+            Controls.Add(child);
+            child.Controls.Add(control);
+            return child;
         }
         
         public SpanTag<BTag> Span(object value) {
@@ -284,9 +284,9 @@ namespace FluentTags
         #region Strong
 
         public StrongTag<BTag> Strong() {
-            var child1 = new StrongTag<BTag>(this);
-            Controls.Add(child1);
-            return child1;
+            var child = new StrongTag<BTag>(this);
+            Controls.Add(child);
+            return child;
         }
         
         public BTag Strong(StrongTag child) {
@@ -295,20 +295,20 @@ namespace FluentTags
         }
             
         public StrongTag<BTag> Strong(string text) {
-            var child1 = new StrongTag<BTag>(this);
-            Controls.Add(child1);
+            var child = new StrongTag<BTag>(this);
+            Controls.Add(child);
             var childContent = new LiteralControl(text);
             
-            child1.Controls.Add(childContent);
+            child.Controls.Add(childContent);
 
-            return child1;
+            return child;
         }
         
         public StrongTag<BTag> Strong(Control control) {
-            var child1 = new StrongTag<BTag>(this);
-            Controls.Add(child1);
-            child1.Controls.Add(control);
-            return child1;
+            var child = new StrongTag<BTag>(this);
+            Controls.Add(child);
+            child.Controls.Add(control);
+            return child;
         }
         
         public StrongTag<BTag> Strong(object value) {
@@ -320,9 +320,9 @@ namespace FluentTags
         #region Sub
 
         public SubTag<BTag> Sub() {
-            var child1 = new SubTag<BTag>(this);
-            Controls.Add(child1);
-            return child1;
+            var child = new SubTag<BTag>(this);
+            Controls.Add(child);
+            return child;
         }
         
         public BTag Sub(SubTag child) {
@@ -331,20 +331,20 @@ namespace FluentTags
         }
             
         public SubTag<BTag> Sub(string text) {
-            var child1 = new SubTag<BTag>(this);
-            Controls.Add(child1);
+            var child = new SubTag<BTag>(this);
+            Controls.Add(child);
             var childContent = new LiteralControl(text);
             
-            child1.Controls.Add(childContent);
+            child.Controls.Add(childContent);
 
-            return child1;
+            return child;
         }
         
         public SubTag<BTag> Sub(Control control) {
-            var child1 = new SubTag<BTag>(this);
-            Controls.Add(child1);
-            child1.Controls.Add(control);
-            return child1;
+            var child = new SubTag<BTag>(this);
+            Controls.Add(child);
+            child.Controls.Add(control);
+            return child;
         }
         
         public SubTag<BTag> Sub(object value) {
@@ -356,9 +356,9 @@ namespace FluentTags
         #region Sup
 
         public SupTag<BTag> Sup() {
-            var child1 = new SupTag<BTag>(this);
-            Controls.Add(child1);
-            return child1;
+            var child = new SupTag<BTag>(this);
+            Controls.Add(child);
+            return child;
         }
         
         public BTag Sup(SupTag child) {
@@ -367,20 +367,20 @@ namespace FluentTags
         }
             
         public SupTag<BTag> Sup(string text) {
-            var child1 = new SupTag<BTag>(this);
-            Controls.Add(child1);
+            var child = new SupTag<BTag>(this);
+            Controls.Add(child);
             var childContent = new LiteralControl(text);
             
-            child1.Controls.Add(childContent);
+            child.Controls.Add(childContent);
 
-            return child1;
+            return child;
         }
         
         public SupTag<BTag> Sup(Control control) {
-            var child1 = new SupTag<BTag>(this);
-            Controls.Add(child1);
-            child1.Controls.Add(control);
-            return child1;
+            var child = new SupTag<BTag>(this);
+            Controls.Add(child);
+            child.Controls.Add(control);
+            return child;
         }
         
         public SupTag<BTag> Sup(object value) {
