@@ -63,8 +63,8 @@ namespace FluentTags
 			var child = new ATag<EMTag>(this);
 			Controls.Add(child);
 
-			var value = new LiteralControl(text);
-			child.Controls.Add(value);
+			var literal = new LiteralControl(text);
+			child.Controls.Add(literal);
 
 			return child;
 		}
@@ -108,8 +108,8 @@ namespace FluentTags
 			var child = new BTag<EMTag>(this);
 			Controls.Add(child);
 
-			var value = new LiteralControl(text);
-			child.Controls.Add(value);
+			var literal = new LiteralControl(text);
+			child.Controls.Add(literal);
 
 			return child;
 		}
@@ -167,8 +167,8 @@ namespace FluentTags
 			var child = new EMTag<EMTag>(this);
 			Controls.Add(child);
 
-			var value = new LiteralControl(text);
-			child.Controls.Add(value);
+			var literal = new LiteralControl(text);
+			child.Controls.Add(literal);
 
 			return child;
 		}
@@ -208,8 +208,8 @@ namespace FluentTags
 			var child = new ITag<EMTag>(this);
 			Controls.Add(child);
 
-			var value = new LiteralControl(text);
-			child.Controls.Add(value);
+			var literal = new LiteralControl(text);
+			child.Controls.Add(literal);
 
 			return child;
 		}
@@ -260,8 +260,8 @@ namespace FluentTags
 			var child = new SpanTag<EMTag>(this);
 			Controls.Add(child);
 
-			var value = new LiteralControl(text);
-			child.Controls.Add(value);
+			var literal = new LiteralControl(text);
+			child.Controls.Add(literal);
 
 			return child;
 		}
@@ -298,8 +298,8 @@ namespace FluentTags
 			var child = new StrongTag<EMTag>(this);
 			Controls.Add(child);
 
-			var value = new LiteralControl(text);
-			child.Controls.Add(value);
+			var literal = new LiteralControl(text);
+			child.Controls.Add(literal);
 
 			return child;
 		}
@@ -336,8 +336,8 @@ namespace FluentTags
 			var child = new SubTag<EMTag>(this);
 			Controls.Add(child);
 
-			var value = new LiteralControl(text);
-			child.Controls.Add(value);
+			var literal = new LiteralControl(text);
+			child.Controls.Add(literal);
 
 			return child;
 		}
@@ -374,8 +374,8 @@ namespace FluentTags
 			var child = new SupTag<EMTag>(this);
 			Controls.Add(child);
 
-			var value = new LiteralControl(text);
-			child.Controls.Add(value);
+			var literal = new LiteralControl(text);
+			child.Controls.Add(literal);
 
 			return child;
 		}

@@ -67,8 +67,8 @@ namespace FluentTags
 			var child = new ATag<ITag>(this);
 			Controls.Add(child);
 
-			var value = new LiteralControl(text);
-			child.Controls.Add(value);
+			var literal = new LiteralControl(text);
+			child.Controls.Add(literal);
 
 			return child;
 		}
@@ -109,8 +109,8 @@ namespace FluentTags
 			var child = new BTag<ITag>(this);
 			Controls.Add(child);
 
-			var value = new LiteralControl(text);
-			child.Controls.Add(value);
+			var literal = new LiteralControl(text);
+			child.Controls.Add(literal);
 
 			return child;
 		}
@@ -165,8 +165,8 @@ namespace FluentTags
 			var child = new EMTag<ITag>(this);
 			Controls.Add(child);
 
-			var value = new LiteralControl(text);
-			child.Controls.Add(value);
+			var literal = new LiteralControl(text);
+			child.Controls.Add(literal);
 
 			return child;
 		}
@@ -207,8 +207,8 @@ namespace FluentTags
 			var child = new ITag<ITag>(this);
 			Controls.Add(child);
 
-			var value = new LiteralControl(text);
-			child.Controls.Add(value);
+			var literal = new LiteralControl(text);
+			child.Controls.Add(literal);
 
 			return child;
 		}
@@ -259,8 +259,8 @@ namespace FluentTags
 			var child = new SpanTag<ITag>(this);
 			Controls.Add(child);
 
-			var value = new LiteralControl(text);
-			child.Controls.Add(value);
+			var literal = new LiteralControl(text);
+			child.Controls.Add(literal);
 
 			return child;
 		}
@@ -297,8 +297,8 @@ namespace FluentTags
 			var child = new StrongTag<ITag>(this);
 			Controls.Add(child);
 
-			var value = new LiteralControl(text);
-			child.Controls.Add(value);
+			var literal = new LiteralControl(text);
+			child.Controls.Add(literal);
 
 			return child;
 		}
@@ -335,8 +335,8 @@ namespace FluentTags
 			var child = new SubTag<ITag>(this);
 			Controls.Add(child);
 
-			var value = new LiteralControl(text);
-			child.Controls.Add(value);
+			var literal = new LiteralControl(text);
+			child.Controls.Add(literal);
 
 			return child;
 		}
@@ -373,8 +373,8 @@ namespace FluentTags
 			var child = new SupTag<ITag>(this);
 			Controls.Add(child);
 
-			var value = new LiteralControl(text);
-			child.Controls.Add(value);
+			var literal = new LiteralControl(text);
+			child.Controls.Add(literal);
 
 			return child;
 		}

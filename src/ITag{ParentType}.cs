@@ -41,9 +41,9 @@ namespace FluentTags
 		public ATag<ITag<ParentType>> A(string text)
 		{
 			var child = new ATag<ITag<ParentType>>(this);
-			var value = new LiteralControl(text);
+			var literal = new LiteralControl(text);
 			Controls.Add(child);
-			child.Controls.Add(value);
+			child.Controls.Add(literal);
 			return child;
 		}
 
@@ -62,9 +62,9 @@ namespace FluentTags
 		public ATag<ITag<ParentType>> A(object value)
 		{
 			var child = new ATag<ITag<ParentType>>(this);
-			var control = new LiteralControl(SafeString(value));
+			var literal = new LiteralControl(SafeString(value));
 			Controls.Add(child);
-			child.Controls.Add(control);
+			child.Controls.Add(literal);
 			return child;
 		}
 
@@ -89,9 +89,9 @@ namespace FluentTags
 		public BTag<ITag<ParentType>> B(string text)
 		{
 			var child = new BTag<ITag<ParentType>>(this);
-			var value = new LiteralControl(text);
+			var literal = new LiteralControl(text);
 			Controls.Add(child);
-			child.Controls.Add(value);
+			child.Controls.Add(literal);
 			return child;
 		}
 
@@ -106,9 +106,9 @@ namespace FluentTags
 		public BTag<ITag<ParentType>> B(object value)
 		{
 			var child = new BTag<ITag<ParentType>>(this);
-			var control = new LiteralControl(SafeString(value));
+			var literal = new LiteralControl(SafeString(value));
 			Controls.Add(child);
-			child.Controls.Add(control);
+			child.Controls.Add(literal);
 			return child;
 		}
 
@@ -146,9 +146,9 @@ namespace FluentTags
 		public EMTag<ITag<ParentType>> EM(string text)
 		{
 			var child = new EMTag<ITag<ParentType>>(this);
-			var value = new LiteralControl(text);
+			var literal = new LiteralControl(text);
 			Controls.Add(child);
-			child.Controls.Add(value);
+			child.Controls.Add(literal);
 			return child;
 		}
 
@@ -163,9 +163,9 @@ namespace FluentTags
 		public EMTag<ITag<ParentType>> EM(object value)
 		{
 			var child = new EMTag<ITag<ParentType>>(this);
-			var control = new LiteralControl(SafeString(value));
+			var literal = new LiteralControl(SafeString(value));
 			Controls.Add(child);
-			child.Controls.Add(control);
+			child.Controls.Add(literal);
 			return child;
 		}
 
@@ -194,9 +194,9 @@ namespace FluentTags
 		public ITag<ITag<ParentType>> I(string text)
 		{
 			var child = new ITag<ITag<ParentType>>(this);
-			var value = new LiteralControl(text);
+			var literal = new LiteralControl(text);
 			Controls.Add(child);
-			child.Controls.Add(value);
+			child.Controls.Add(literal);
 			return child;
 		}
 
@@ -211,9 +211,9 @@ namespace FluentTags
 		public ITag<ITag<ParentType>> I(object value)
 		{
 			var child = new ITag<ITag<ParentType>>(this);
-			var control = new LiteralControl(SafeString(value));
+			var literal = new LiteralControl(SafeString(value));
 			Controls.Add(child);
-			child.Controls.Add(control);
+			child.Controls.Add(literal);
 			return child;
 		}
 
@@ -251,9 +251,9 @@ namespace FluentTags
 		public SpanTag<ITag<ParentType>> Span(string text)
 		{
 			var child = new SpanTag<ITag<ParentType>>(this);
-			var value = new LiteralControl(text);
+			var literal = new LiteralControl(text);
 			Controls.Add(child);
-			child.Controls.Add(value);
+			child.Controls.Add(literal);
 			return child;
 		}
 
@@ -268,9 +268,9 @@ namespace FluentTags
 		public SpanTag<ITag<ParentType>> Span(object value)
 		{
 			var child = new SpanTag<ITag<ParentType>>(this);
-			var control = new LiteralControl(SafeString(value));
+			var literal = new LiteralControl(SafeString(value));
 			Controls.Add(child);
-			child.Controls.Add(control);
+			child.Controls.Add(literal);
 			return child;
 		}
 
@@ -291,9 +291,9 @@ namespace FluentTags
 		public StrongTag<ITag<ParentType>> Strong(string text)
 		{
 			var child = new StrongTag<ITag<ParentType>>(this);
-			var value = new LiteralControl(text);
+			var literal = new LiteralControl(text);
 			Controls.Add(child);
-			child.Controls.Add(value);
+			child.Controls.Add(literal);
 			return child;
 		}
 
@@ -308,9 +308,9 @@ namespace FluentTags
 		public StrongTag<ITag<ParentType>> Strong(object value)
 		{
 			var child = new StrongTag<ITag<ParentType>>(this);
-			var control = new LiteralControl(SafeString(value));
+			var literal = new LiteralControl(SafeString(value));
 			Controls.Add(child);
-			child.Controls.Add(control);
+			child.Controls.Add(literal);
 			return child;
 		}
 
@@ -331,9 +331,9 @@ namespace FluentTags
 		public SubTag<ITag<ParentType>> Sub(string text)
 		{
 			var child = new SubTag<ITag<ParentType>>(this);
-			var value = new LiteralControl(text);
+			var literal = new LiteralControl(text);
 			Controls.Add(child);
-			child.Controls.Add(value);
+			child.Controls.Add(literal);
 			return child;
 		}
 
@@ -348,9 +348,9 @@ namespace FluentTags
 		public SubTag<ITag<ParentType>> Sub(object value)
 		{
 			var child = new SubTag<ITag<ParentType>>(this);
-			var control = new LiteralControl(SafeString(value));
+			var literal = new LiteralControl(SafeString(value));
 			Controls.Add(child);
-			child.Controls.Add(control);
+			child.Controls.Add(literal);
 			return child;
 		}
 
@@ -375,9 +375,9 @@ namespace FluentTags
 		public SupTag<ITag<ParentType>> Sup(string text)
 		{
 			var child = new SupTag<ITag<ParentType>>(this);
-			var value = new LiteralControl(text);
+			var literal = new LiteralControl(text);
 			Controls.Add(child);
-			child.Controls.Add(value);
+			child.Controls.Add(literal);
 			return child;
 		}
 
@@ -392,9 +392,9 @@ namespace FluentTags
 		public SupTag<ITag<ParentType>> Sup(object value)
 		{
 			var child = new SupTag<ITag<ParentType>>(this);
-			var control = new LiteralControl(SafeString(value));
+			var literal = new LiteralControl(SafeString(value));
 			Controls.Add(child);
-			child.Controls.Add(control);
+			child.Controls.Add(literal);
 			return child;
 		}
 
