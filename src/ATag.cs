@@ -145,9 +145,9 @@ namespace FluentTags
         /// </summary>
         public BTag<ATag> B()
         {
-            var a = new BTag<ATag>(this);
-            Controls.Add(a);
-            return a;
+            var child = new BTag<ATag>(this);
+            Controls.Add(child);
+            return child;
         }
         public ATag B(BTag child)
         {
@@ -156,19 +156,19 @@ namespace FluentTags
         }
         public BTag<ATag> B(string text)
         {
-            var a = new BTag<ATag>(this);
+            var child = new BTag<ATag>(this);
             var lit = new LiteralControl(text);
-            Controls.Add(a);
-            a.Controls.Add(lit);
-            return a;
+            Controls.Add(child);
+            child.Controls.Add(lit);
+            return child;
         }
 
         public BTag<ATag> B(Control control)
         {
-            var a = new BTag<ATag>(this);
-            Controls.Add(a);
-            a.Controls.Add(control);
-            return a;
+            var child = new BTag<ATag>(this);
+            Controls.Add(child);
+            child.Controls.Add(control);
+            return child;
         }
         /// <summary>
         /// Unlike BTag, the object overloads here forward to the string overload, so a change to
@@ -180,9 +180,9 @@ namespace FluentTags
         }
         public BRTag<ATag> BR()
         {
-            var a = new BRTag<ATag>(this);
-            Controls.Add(a);
-            return a;
+            var child = new BRTag<ATag>(this);
+            Controls.Add(child);
+            return child;
         }
         public ATag BR(BRTag child)
         {
@@ -191,9 +191,9 @@ namespace FluentTags
         }
         public EMTag<ATag> EM()
         {
-            var a = new EMTag<ATag>(this);
-            Controls.Add(a);
-            return a;
+            var child = new EMTag<ATag>(this);
+            Controls.Add(child);
+            return child;
         }
         public ATag EM(EMTag child)
         {
@@ -202,19 +202,19 @@ namespace FluentTags
         }
         public EMTag<ATag> EM(string text)
         {
-            var a = new EMTag<ATag>(this);
+            var child = new EMTag<ATag>(this);
             var lit = new LiteralControl(text);
-            Controls.Add(a);
-            a.Controls.Add(lit);
-            return a;
+            Controls.Add(child);
+            child.Controls.Add(lit);
+            return child;
         }
 
         public EMTag<ATag> EM(Control control)
         {
-            var a = new EMTag<ATag>(this);
-            Controls.Add(a);
-            a.Controls.Add(control);
-            return a;
+            var child = new EMTag<ATag>(this);
+            Controls.Add(child);
+            child.Controls.Add(control);
+            return child;
         }
         public EMTag<ATag> EM(object value)
         {
@@ -222,9 +222,9 @@ namespace FluentTags
         }
         public ITag<ATag> I()
         {
-            var a = new ITag<ATag>(this);
-            Controls.Add(a);
-            return a;
+            var child = new ITag<ATag>(this);
+            Controls.Add(child);
+            return child;
         }
         public ATag I(ITag child)
         {
@@ -233,19 +233,19 @@ namespace FluentTags
         }
         public ITag<ATag> I(string text)
         {
-            var a = new ITag<ATag>(this);
+            var child = new ITag<ATag>(this);
             var lit = new LiteralControl(text);
-            Controls.Add(a);
-            a.Controls.Add(lit);
-            return a;
+            Controls.Add(child);
+            child.Controls.Add(lit);
+            return child;
         }
 
         public ITag<ATag> I(Control control)
         {
-            var a = new ITag<ATag>(this);
-            Controls.Add(a);
-            a.Controls.Add(control);
-            return a;
+            var child = new ITag<ATag>(this);
+            Controls.Add(child);
+            child.Controls.Add(control);
+            return child;
         }
         public ITag<ATag> I(object value)
         {
@@ -256,9 +256,9 @@ namespace FluentTags
         /// </summary>
         public ImgTag<ATag> Img()
         {
-            var a = new ImgTag<ATag>(this); 
-            Controls.Add(a);
-            return a;
+            var child = new ImgTag<ATag>(this); 
+            Controls.Add(child);
+            return child;
         }
         public ATag Img(ImgTag child)
         {
@@ -267,9 +267,9 @@ namespace FluentTags
         }
         public SpanTag<ATag> Span()
         {
-            var a = new SpanTag<ATag>(this); 
-            Controls.Add(a);
-            return a;
+            var child = new SpanTag<ATag>(this); 
+            Controls.Add(child);
+            return child;
         }
         public ATag Span(SpanTag child)
         {
@@ -278,19 +278,19 @@ namespace FluentTags
         }
         public SpanTag<ATag> Span(string text)
         {
-            var a = new SpanTag<ATag>(this);
+            var child = new SpanTag<ATag>(this);
             var lit = new LiteralControl(text);
-            Controls.Add(a);
-            a.Controls.Add(lit);
-            return a;
+            Controls.Add(child);
+            child.Controls.Add(lit);
+            return child;
         }
 
         public SpanTag<ATag> Span(Control control)
         {
-            var a = new SpanTag<ATag>(this);
-            Controls.Add(a);
-            a.Controls.Add(control);
-            return a;
+            var child = new SpanTag<ATag>(this);
+            Controls.Add(child);
+            child.Controls.Add(control);
+            return child;
         }
         public SpanTag<ATag> Span(object value)
         {
@@ -298,9 +298,9 @@ namespace FluentTags
         }
         public StrongTag<ATag> Strong()
         {
-            var a = new StrongTag<ATag>(this);
-            Controls.Add(a);
-            return a;
+            var child = new StrongTag<ATag>(this);
+            Controls.Add(child);
+            return child;
         }
         public ATag Strong(StrongTag child)
         {
@@ -309,19 +309,19 @@ namespace FluentTags
         }
         public StrongTag<ATag> Strong(string text)
         {
-            var a = new StrongTag<ATag>(this);
+            var child = new StrongTag<ATag>(this);
             var lit = new LiteralControl(text);
-            Controls.Add(a);
-            a.Controls.Add(lit);
-            return a;
+            Controls.Add(child);
+            child.Controls.Add(lit);
+            return child;
         }
 
         public StrongTag<ATag> Strong(Control control)
         {
-            var a = new StrongTag<ATag>(this);
-            Controls.Add(a);
-            a.Controls.Add(control);
-            return a;
+            var child = new StrongTag<ATag>(this);
+            Controls.Add(child);
+            child.Controls.Add(control);
+            return child;
         }
         public StrongTag<ATag> Strong(object value)
         {
@@ -329,9 +329,9 @@ namespace FluentTags
         }
         public SubTag<ATag> Sub()
         {
-            var a = new SubTag<ATag>(this);
-            Controls.Add(a);
-            return a;
+            var child = new SubTag<ATag>(this);
+            Controls.Add(child);
+            return child;
         }
         public ATag Sub(SubTag child)
         {
@@ -340,19 +340,19 @@ namespace FluentTags
         }
         public SubTag<ATag> Sub(string text)
         {
-            var a = new SubTag<ATag>(this);
+            var child = new SubTag<ATag>(this);
             var lit = new LiteralControl(text);
-            Controls.Add(a);
-            a.Controls.Add(lit);
-            return a;
+            Controls.Add(child);
+            child.Controls.Add(lit);
+            return child;
         }
 
         public SubTag<ATag> Sub(Control control)
         {
-            var a = new SubTag<ATag>(this);
-            Controls.Add(a);
-            a.Controls.Add(control);
-            return a;
+            var child = new SubTag<ATag>(this);
+            Controls.Add(child);
+            child.Controls.Add(control);
+            return child;
         }
         public SubTag<ATag> Sub(object value)
         {
@@ -360,9 +360,9 @@ namespace FluentTags
         }
         public SupTag<ATag> Sup()
         {
-            var a = new SupTag<ATag>(this);
-            Controls.Add(a);
-            return a;
+            var child = new SupTag<ATag>(this);
+            Controls.Add(child);
+            return child;
         }
         public ATag Sup(SupTag child)
         {
@@ -371,19 +371,19 @@ namespace FluentTags
         }
         public SupTag<ATag> Sup(string text)
         {
-            var a = new SupTag<ATag>(this);
+            var child = new SupTag<ATag>(this);
             var lit = new LiteralControl(text);
-            Controls.Add(a);
-            a.Controls.Add(lit);
-            return a;
+            Controls.Add(child);
+            child.Controls.Add(lit);
+            return child;
         }
 
         public SupTag<ATag> Sup(Control control)
         {
-            var a = new SupTag<ATag>(this);
-            Controls.Add(a);
-            a.Controls.Add(control);
-            return a;
+            var child = new SupTag<ATag>(this);
+            Controls.Add(child);
+            child.Controls.Add(control);
+            return child;
         }
         public SupTag<ATag> Sup(object value)
         {

@@ -31,9 +31,9 @@ namespace FluentTags
         {
             // The new anchor gets this element as its parent type, so its chain can come back to
             // this bold element.
-            var a = new ATag<BTag<ParentType>>(this);
-            Controls.Add(a);
-            return a;
+            var child = new ATag<BTag<ParentType>>(this);
+            Controls.Add(child);
+            return child;
         }
         /// <summary>
         /// Attaches a finished, non-generic anchor and returns this bold element, so the chain
@@ -46,21 +46,21 @@ namespace FluentTags
         }
         public ATag<BTag<ParentType>> A(string text)
         {
-            var a = new ATag<BTag<ParentType>>(this);
+            var child = new ATag<BTag<ParentType>>(this);
             var lit = new LiteralControl(text);
             // The anchor joins this element before the literal joins the anchor; swapping the two
             // lines gives the same tree, because each is only added to a collection.
-            Controls.Add(a);
-            a.Controls.Add(lit);
-            return a;
+            Controls.Add(child);
+            child.Controls.Add(lit);
+            return child;
         }
 
         public ATag<BTag<ParentType>> A(Control control)
         {
-            var a = new ATag<BTag<ParentType>>(this);
-            Controls.Add(a);
-            a.Controls.Add(control);
-            return a;
+            var child = new ATag<BTag<ParentType>>(this);
+            Controls.Add(child);
+            child.Controls.Add(control);
+            return child;
         }
         /// <summary>
         /// For any other value; SafeString turns it into the literal's text, and whatever
@@ -68,19 +68,19 @@ namespace FluentTags
         /// </summary>
         public ATag<BTag<ParentType>> A(object value)
         {
-            var a = new ATag<BTag<ParentType>>(this);
+            var child = new ATag<BTag<ParentType>>(this);
             // In this class the object overloads build the literal themselves; ATag does the same
             // by forwarding to its string overload.
             var lit = new LiteralControl(SafeString(value));
-            Controls.Add(a);
-            a.Controls.Add(lit);
-            return a;
+            Controls.Add(child);
+            child.Controls.Add(lit);
+            return child;
         }
         public BTag<BTag<ParentType>> B()
         {
-            var a = new BTag<BTag<ParentType>>(this);
-            Controls.Add(a);
-            return a;
+            var child = new BTag<BTag<ParentType>>(this);
+            Controls.Add(child);
+            return child;
         }
         public BTag<ParentType> B(BTag child)
         {
@@ -89,27 +89,27 @@ namespace FluentTags
         }
         public BTag<BTag<ParentType>> B(string text)
         {
-            var a = new BTag<BTag<ParentType>>(this);
+            var child = new BTag<BTag<ParentType>>(this);
             var lit = new LiteralControl(text);
-            Controls.Add(a);
-            a.Controls.Add(lit);
-            return a;
+            Controls.Add(child);
+            child.Controls.Add(lit);
+            return child;
         }
 
         public BTag<BTag<ParentType>> B(Control control)
         {
-            var a = new BTag<BTag<ParentType>>(this);
-            Controls.Add(a);
-            a.Controls.Add(control);
-            return a;
+            var child = new BTag<BTag<ParentType>>(this);
+            Controls.Add(child);
+            child.Controls.Add(control);
+            return child;
         }
         public BTag<BTag<ParentType>> B(object value)
         {
-            var a = new BTag<BTag<ParentType>>(this);
+            var child = new BTag<BTag<ParentType>>(this);
             var lit = new LiteralControl(SafeString(value));
-            Controls.Add(a);
-            a.Controls.Add(lit);
-            return a;
+            Controls.Add(child);
+            child.Controls.Add(lit);
+            return child;
         }
         /// <summary>
         /// A line break takes no content, so only the empty overload and the one for a finished
@@ -117,9 +117,9 @@ namespace FluentTags
         /// </summary>
         public BRTag<BTag<ParentType>> BR()
         {
-            var a = new BRTag<BTag<ParentType>>(this);
-            Controls.Add(a);
-            return a;
+            var child = new BRTag<BTag<ParentType>>(this);
+            Controls.Add(child);
+            return child;
         }
         public BTag<ParentType> BR(BRTag child)
         {
@@ -128,9 +128,9 @@ namespace FluentTags
         }
         public EMTag<BTag<ParentType>> EM()
         {
-            var a = new EMTag<BTag<ParentType>>(this);
-            Controls.Add(a);
-            return a;
+            var child = new EMTag<BTag<ParentType>>(this);
+            Controls.Add(child);
+            return child;
         }
         public BTag<ParentType> EM(EMTag child)
         {
@@ -139,33 +139,33 @@ namespace FluentTags
         }
         public EMTag<BTag<ParentType>> EM(string text)
         {
-            var a = new EMTag<BTag<ParentType>>(this);
+            var child = new EMTag<BTag<ParentType>>(this);
             var lit = new LiteralControl(text);
-            Controls.Add(a);
-            a.Controls.Add(lit);
-            return a;
+            Controls.Add(child);
+            child.Controls.Add(lit);
+            return child;
         }
 
         public EMTag<BTag<ParentType>> EM(Control control)
         {
-            var a = new EMTag<BTag<ParentType>>(this);
-            Controls.Add(a);
-            a.Controls.Add(control);
-            return a;
+            var child = new EMTag<BTag<ParentType>>(this);
+            Controls.Add(child);
+            child.Controls.Add(control);
+            return child;
         }
         public EMTag<BTag<ParentType>> EM(object value)
         {
-            var a = new EMTag<BTag<ParentType>>(this);
+            var child = new EMTag<BTag<ParentType>>(this);
             var lit = new LiteralControl(SafeString(value));
-            Controls.Add(a);
-            a.Controls.Add(lit);
-            return a;
+            Controls.Add(child);
+            child.Controls.Add(lit);
+            return child;
         }
         public ITag<BTag<ParentType>> I()
         {
-            var a = new ITag<BTag<ParentType>>(this);
-            Controls.Add(a);
-            return a;
+            var child = new ITag<BTag<ParentType>>(this);
+            Controls.Add(child);
+            return child;
         }
         public BTag<ParentType> I(ITag child)
         {
@@ -174,27 +174,27 @@ namespace FluentTags
         }
         public ITag<BTag<ParentType>> I(string text)
         {
-            var a = new ITag<BTag<ParentType>>(this);
+            var child = new ITag<BTag<ParentType>>(this);
             var lit = new LiteralControl(text);
-            Controls.Add(a);
-            a.Controls.Add(lit);
-            return a;
+            Controls.Add(child);
+            child.Controls.Add(lit);
+            return child;
         }
 
         public ITag<BTag<ParentType>> I(Control control)
         {
-            var a = new ITag<BTag<ParentType>>(this);
-            Controls.Add(a);
-            a.Controls.Add(control);
-            return a;
+            var child = new ITag<BTag<ParentType>>(this);
+            Controls.Add(child);
+            child.Controls.Add(control);
+            return child;
         }
         public ITag<BTag<ParentType>> I(object value)
         {
-            var a = new ITag<BTag<ParentType>>(this);
+            var child = new ITag<BTag<ParentType>>(this);
             var lit = new LiteralControl(SafeString(value));
-            Controls.Add(a);
-            a.Controls.Add(lit);
-            return a;
+            Controls.Add(child);
+            child.Controls.Add(lit);
+            return child;
         }
         /// <summary>
         /// Images are offered only empty or as a finished ImgTag; there are no text or control
@@ -202,9 +202,9 @@ namespace FluentTags
         /// </summary>
         public ImgTag<BTag<ParentType>> Img()
         {
-            var a = new ImgTag<BTag<ParentType>>(this); 
-            Controls.Add(a);
-            return a;
+            var child = new ImgTag<BTag<ParentType>>(this); 
+            Controls.Add(child);
+            return child;
         }
         public BTag<ParentType> Img(ImgTag child)
         {
@@ -213,9 +213,9 @@ namespace FluentTags
         }
         public SpanTag<BTag<ParentType>> Span()
         {
-            var a = new SpanTag<BTag<ParentType>>(this); 
-            Controls.Add(a);
-            return a;
+            var child = new SpanTag<BTag<ParentType>>(this); 
+            Controls.Add(child);
+            return child;
         }
         public BTag<ParentType> Span(SpanTag child)
         {
@@ -224,33 +224,33 @@ namespace FluentTags
         }
         public SpanTag<BTag<ParentType>> Span(string text)
         {
-            var a = new SpanTag<BTag<ParentType>>(this);
+            var child = new SpanTag<BTag<ParentType>>(this);
             var lit = new LiteralControl(text);
-            Controls.Add(a);
-            a.Controls.Add(lit);
-            return a;
+            Controls.Add(child);
+            child.Controls.Add(lit);
+            return child;
         }
 
         public SpanTag<BTag<ParentType>> Span(Control control)
         {
-            var a = new SpanTag<BTag<ParentType>>(this);
-            Controls.Add(a);
-            a.Controls.Add(control);
-            return a;
+            var child = new SpanTag<BTag<ParentType>>(this);
+            Controls.Add(child);
+            child.Controls.Add(control);
+            return child;
         }
         public SpanTag<BTag<ParentType>> Span(object value)
         {
-            var a = new SpanTag<BTag<ParentType>>(this);
+            var child = new SpanTag<BTag<ParentType>>(this);
             var lit = new LiteralControl(SafeString(value));
-            Controls.Add(a);
-            a.Controls.Add(lit);
-            return a;
+            Controls.Add(child);
+            child.Controls.Add(lit);
+            return child;
         }
         public StrongTag<BTag<ParentType>> Strong()
         {
-            var a = new StrongTag<BTag<ParentType>>(this);
-            Controls.Add(a);
-            return a;
+            var child = new StrongTag<BTag<ParentType>>(this);
+            Controls.Add(child);
+            return child;
         }
         public BTag<ParentType> Strong(StrongTag child)
         {
@@ -259,33 +259,33 @@ namespace FluentTags
         }
         public StrongTag<BTag<ParentType>> Strong(string text)
         {
-            var a = new StrongTag<BTag<ParentType>>(this);
+            var child = new StrongTag<BTag<ParentType>>(this);
             var lit = new LiteralControl(text);
-            Controls.Add(a);
-            a.Controls.Add(lit);
-            return a;
+            Controls.Add(child);
+            child.Controls.Add(lit);
+            return child;
         }
 
         public StrongTag<BTag<ParentType>> Strong(Control control)
         {
-            var a = new StrongTag<BTag<ParentType>>(this);
-            Controls.Add(a);
-            a.Controls.Add(control);
-            return a;
+            var child = new StrongTag<BTag<ParentType>>(this);
+            Controls.Add(child);
+            child.Controls.Add(control);
+            return child;
         }
         public StrongTag<BTag<ParentType>> Strong(object value)
         {
-            var a = new StrongTag<BTag<ParentType>>(this);
+            var child = new StrongTag<BTag<ParentType>>(this);
             var lit = new LiteralControl(SafeString(value));
-            Controls.Add(a);
-            a.Controls.Add(lit);
-            return a;
+            Controls.Add(child);
+            child.Controls.Add(lit);
+            return child;
         }
         public SubTag<BTag<ParentType>> Sub()
         {
-            var a = new SubTag<BTag<ParentType>>(this);
-            Controls.Add(a);
-            return a;
+            var child = new SubTag<BTag<ParentType>>(this);
+            Controls.Add(child);
+            return child;
         }
         public BTag<ParentType> Sub(SubTag child)
         {
@@ -294,33 +294,33 @@ namespace FluentTags
         }
         public SubTag<BTag<ParentType>> Sub(string text)
         {
-            var a = new SubTag<BTag<ParentType>>(this);
+            var child = new SubTag<BTag<ParentType>>(this);
             var lit = new LiteralControl(text);
-            Controls.Add(a);
-            a.Controls.Add(lit);
-            return a;
+            Controls.Add(child);
+            child.Controls.Add(lit);
+            return child;
         }
 
         public SubTag<BTag<ParentType>> Sub(Control control)
         {
-            var a = new SubTag<BTag<ParentType>>(this);
-            Controls.Add(a);
-            a.Controls.Add(control);
-            return a;
+            var child = new SubTag<BTag<ParentType>>(this);
+            Controls.Add(child);
+            child.Controls.Add(control);
+            return child;
         }
         public SubTag<BTag<ParentType>> Sub(object value)
         {
-            var a = new SubTag<BTag<ParentType>>(this);
+            var child = new SubTag<BTag<ParentType>>(this);
             var lit = new LiteralControl(SafeString(value));
-            Controls.Add(a);
-            a.Controls.Add(lit);
-            return a;
+            Controls.Add(child);
+            child.Controls.Add(lit);
+            return child;
         }
         public SupTag<BTag<ParentType>> Sup()
         {
-            var a = new SupTag<BTag<ParentType>>(this);
-            Controls.Add(a);
-            return a;
+            var child = new SupTag<BTag<ParentType>>(this);
+            Controls.Add(child);
+            return child;
         }
         public BTag<ParentType> Sup(SupTag child)
         {
@@ -329,27 +329,27 @@ namespace FluentTags
         }
         public SupTag<BTag<ParentType>> Sup(string text)
         {
-            var a = new SupTag<BTag<ParentType>>(this);
+            var child = new SupTag<BTag<ParentType>>(this);
             var lit = new LiteralControl(text);
-            Controls.Add(a);
-            a.Controls.Add(lit);
-            return a;
+            Controls.Add(child);
+            child.Controls.Add(lit);
+            return child;
         }
 
         public SupTag<BTag<ParentType>> Sup(Control control)
         {
-            var a = new SupTag<BTag<ParentType>>(this);
-            Controls.Add(a);
-            a.Controls.Add(control);
-            return a;
+            var child = new SupTag<BTag<ParentType>>(this);
+            Controls.Add(child);
+            child.Controls.Add(control);
+            return child;
         }
         public SupTag<BTag<ParentType>> Sup(object value)
         {
-            var a = new SupTag<BTag<ParentType>>(this);
+            var child = new SupTag<BTag<ParentType>>(this);
             var lit = new LiteralControl(SafeString(value));
-            Controls.Add(a);
-            a.Controls.Add(lit);
-            return a;
+            Controls.Add(child);
+            child.Controls.Add(lit);
+            return child;
         }
         /// <summary>
         /// Appends loose text without opening a child element and returns this, so Text calls can

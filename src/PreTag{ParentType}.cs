@@ -48,17 +48,17 @@ namespace FluentTags {
 		/// that newly added control.
 		/// </summary>
 		public ATag<PreTag<ParentType>> A( string text ) {
-			var a = new ATag<PreTag<ParentType>>( this );
+			var child = new ATag<PreTag<ParentType>>( this );
 			var literal = new LiteralControl( text );
 
 			// The new tag is attached to this tag first, and only then given its content. Its
 			// content is therefore added to a control that is already in the tree.
-			base.Controls.Add( a );
-			a.Controls.Add( literal );
+			base.Controls.Add( child );
+			child.Controls.Add( literal );
 
 			// The new tag is returned, not this one, so further calls add to the new tag's content
 			// after the text.
-			return a;
+			return child;
 		}
 
 		/// <summary>
@@ -66,12 +66,12 @@ namespace FluentTags {
 		/// that newly added control.
 		/// </summary>
 		public ATag<PreTag<ParentType>> A( System.Web.UI.Control control ) {
-			var a = new ATag<PreTag<ParentType>>( this );
+			var child = new ATag<PreTag<ParentType>>( this );
 
-			base.Controls.Add( a );
-			a.Controls.Add( control );
+			base.Controls.Add( child );
+			child.Controls.Add( control );
 
-			return a;
+			return child;
 		}
 
 		/// <summary>
@@ -79,13 +79,13 @@ namespace FluentTags {
 		/// that newly added control.
 		/// </summary>
 		public ATag<PreTag<ParentType>> A( object value ) {
-			var a = new ATag<PreTag<ParentType>>( this );
+			var child = new ATag<PreTag<ParentType>>( this );
 			var literal = new LiteralControl( SafeString( value ) );
 
-			base.Controls.Add( a );
-			a.Controls.Add( literal );
+			base.Controls.Add( child );
+			child.Controls.Add( literal );
 
-			return a;
+			return child;
 		}
 
 		/// <summary>
@@ -111,13 +111,13 @@ namespace FluentTags {
 		/// that newly added control.
 		/// </summary>
 		public BTag<PreTag<ParentType>> B( string text ) {
-			var a = new BTag<PreTag<ParentType>>( this );
+			var child = new BTag<PreTag<ParentType>>( this );
 			var literal = new LiteralControl( text );
 
-			base.Controls.Add( a );
-			a.Controls.Add( literal );
+			base.Controls.Add( child );
+			child.Controls.Add( literal );
 
-			return a;
+			return child;
 		}
 
 		/// <summary>
@@ -125,12 +125,12 @@ namespace FluentTags {
 		/// that newly added control.
 		/// </summary>
 		public BTag<PreTag<ParentType>> B( System.Web.UI.Control control ) {
-			var a = new BTag<PreTag<ParentType>>( this );
+			var child = new BTag<PreTag<ParentType>>( this );
 
-			base.Controls.Add( a );
-			a.Controls.Add( control );
+			base.Controls.Add( child );
+			child.Controls.Add( control );
 
-			return a;
+			return child;
 		}
 
 		/// <summary>
@@ -140,13 +140,13 @@ namespace FluentTags {
 		public BTag<PreTag<ParentType>> B( object value ) {
 			// Only values that no string or Control overload accepts reach this method. The value
 			// goes through SafeString.
-			var a = new BTag<PreTag<ParentType>>( this );
+			var child = new BTag<PreTag<ParentType>>( this );
 			var literal = new LiteralControl( SafeString( value ) );
 
-			base.Controls.Add( a );
-			a.Controls.Add( literal );
+			base.Controls.Add( child );
+			child.Controls.Add( literal );
 
-			return a;
+			return child;
 		}
 
 		/// <summary>
@@ -190,13 +190,13 @@ namespace FluentTags {
 		/// that newly added control.
 		/// </summary>
 		public EMTag<PreTag<ParentType>> EM( string text ) {
-			var a = new EMTag<PreTag<ParentType>>( this );
+			var child = new EMTag<PreTag<ParentType>>( this );
 			var literal = new LiteralControl( text );
 
-			base.Controls.Add( a );
-			a.Controls.Add( literal );
+			base.Controls.Add( child );
+			child.Controls.Add( literal );
 
-			return a;
+			return child;
 		}
 
 		/// <summary>
@@ -204,12 +204,12 @@ namespace FluentTags {
 		/// that newly added control.
 		/// </summary>
 		public EMTag<PreTag<ParentType>> EM( System.Web.UI.Control control ) {
-			var a = new EMTag<PreTag<ParentType>>( this );
+			var child = new EMTag<PreTag<ParentType>>( this );
 
-			base.Controls.Add( a );
-			a.Controls.Add( control );
+			base.Controls.Add( child );
+			child.Controls.Add( control );
 
-			return a;
+			return child;
 		}
 
 		/// <summary>
@@ -219,13 +219,13 @@ namespace FluentTags {
 		public EMTag<PreTag<ParentType>> EM( object value ) {
 			// Only values that no string or Control overload accepts reach this method. The value
 			// goes through SafeString.
-			var a = new EMTag<PreTag<ParentType>>( this );
+			var child = new EMTag<PreTag<ParentType>>( this );
 			var literal = new LiteralControl( SafeString( value ) );
 
-			base.Controls.Add( a );
-			a.Controls.Add( literal );
+			base.Controls.Add( child );
+			child.Controls.Add( literal );
 
-			return a;
+			return child;
 		}
 
 		/// <summary>
@@ -251,13 +251,13 @@ namespace FluentTags {
 		/// that newly added control.
 		/// </summary>
 		public ITag<PreTag<ParentType>> I( string text ) {
-			var a = new ITag<PreTag<ParentType>>( this );
+			var child = new ITag<PreTag<ParentType>>( this );
 			var literal = new LiteralControl( text );
 
-			base.Controls.Add( a );
-			a.Controls.Add( literal );
+			base.Controls.Add( child );
+			child.Controls.Add( literal );
 
-			return a;
+			return child;
 		}
 
 		/// <summary>
@@ -265,12 +265,12 @@ namespace FluentTags {
 		/// that newly added control.
 		/// </summary>
 		public ITag<PreTag<ParentType>> I( System.Web.UI.Control control ) {
-			var a = new ITag<PreTag<ParentType>>( this );
+			var child = new ITag<PreTag<ParentType>>( this );
 
-			base.Controls.Add( a );
-			a.Controls.Add( control );
+			base.Controls.Add( child );
+			child.Controls.Add( control );
 
-			return a;
+			return child;
 		}
 
 		/// <summary>
@@ -280,13 +280,13 @@ namespace FluentTags {
 		public ITag<PreTag<ParentType>> I( object value ) {
 			// Only values that no string or Control overload accepts reach this method. The value
 			// goes through SafeString.
-			var a = new ITag<PreTag<ParentType>>( this );
+			var child = new ITag<PreTag<ParentType>>( this );
 			var literal = new LiteralControl( SafeString( value ) );
 
-			base.Controls.Add( a );
-			a.Controls.Add( literal );
+			base.Controls.Add( child );
+			child.Controls.Add( literal );
 
-			return a;
+			return child;
 		}
 
 		/// <summary>
@@ -313,13 +313,13 @@ namespace FluentTags {
 		/// </summary>
 		public SpanTag<PreTag<ParentType>> Span( string text ) {
 			// Same attach-then-fill order. The Span tag is returned.
-			var a = new SpanTag<PreTag<ParentType>>( this );
+			var child = new SpanTag<PreTag<ParentType>>( this );
 			var literal = new LiteralControl( text );
 
-			base.Controls.Add( a );
-			a.Controls.Add( literal );
+			base.Controls.Add( child );
+			child.Controls.Add( literal );
 
-			return a;
+			return child;
 		}
 
 		/// <summary>
@@ -327,12 +327,12 @@ namespace FluentTags {
 		/// that newly added control.
 		/// </summary>
 		public SpanTag<PreTag<ParentType>> Span( System.Web.UI.Control control ) {
-			var a = new SpanTag<PreTag<ParentType>>( this );
+			var child = new SpanTag<PreTag<ParentType>>( this );
 
-			base.Controls.Add( a );
-			a.Controls.Add( control );
+			base.Controls.Add( child );
+			child.Controls.Add( control );
 
-			return a;
+			return child;
 		}
 
 		/// <summary>
@@ -342,13 +342,13 @@ namespace FluentTags {
 		public SpanTag<PreTag<ParentType>> Span( object value ) {
 			// Only values that no string or Control overload accepts reach this method. The value
 			// goes through SafeString.
-			var a = new SpanTag<PreTag<ParentType>>( this );
+			var child = new SpanTag<PreTag<ParentType>>( this );
 			var literal = new LiteralControl( SafeString( value ) );
 
-			base.Controls.Add( a );
-			a.Controls.Add( literal );
+			base.Controls.Add( child );
+			child.Controls.Add( literal );
 
-			return a;
+			return child;
 		}
 
 		/// <summary>
@@ -375,13 +375,13 @@ namespace FluentTags {
 		/// </summary>
 		public StrongTag<PreTag<ParentType>> Strong( string text ) {
 			// Same attach-then-fill order. The Strong tag is returned.
-			var a = new StrongTag<PreTag<ParentType>>( this );
+			var child = new StrongTag<PreTag<ParentType>>( this );
 			var literal = new LiteralControl( text );
 
-			base.Controls.Add( a );
-			a.Controls.Add( literal );
+			base.Controls.Add( child );
+			child.Controls.Add( literal );
 
-			return a;
+			return child;
 		}
 
 		/// <summary>
@@ -389,12 +389,12 @@ namespace FluentTags {
 		/// that newly added control.
 		/// </summary>
 		public StrongTag<PreTag<ParentType>> Strong( System.Web.UI.Control control ) {
-			var a = new StrongTag<PreTag<ParentType>>( this );
+			var child = new StrongTag<PreTag<ParentType>>( this );
 
-			base.Controls.Add( a );
-			a.Controls.Add( control );
+			base.Controls.Add( child );
+			child.Controls.Add( control );
 
-			return a;
+			return child;
 		}
 
 		/// <summary>
@@ -404,13 +404,13 @@ namespace FluentTags {
 		public StrongTag<PreTag<ParentType>> Strong( object value ) {
 			// Only values that no string or Control overload accepts reach this method. The value
 			// goes through SafeString.
-			var a = new StrongTag<PreTag<ParentType>>( this );
+			var child = new StrongTag<PreTag<ParentType>>( this );
 			var literal = new LiteralControl( SafeString( value ) );
 
-			base.Controls.Add( a );
-			a.Controls.Add( literal );
+			base.Controls.Add( child );
+			child.Controls.Add( literal );
 
-			return a;
+			return child;
 		}
 
 		/// <summary>
@@ -437,13 +437,13 @@ namespace FluentTags {
 		/// </summary>
 		public SubTag<PreTag<ParentType>> Sub( string text ) {
 			// Same attach-then-fill order. The Sub tag is returned.
-			var a = new SubTag<PreTag<ParentType>>( this );
+			var child = new SubTag<PreTag<ParentType>>( this );
 			var literal = new LiteralControl( text );
 
-			base.Controls.Add( a );
-			a.Controls.Add( literal );
+			base.Controls.Add( child );
+			child.Controls.Add( literal );
 
-			return a;
+			return child;
 		}
 
 		/// <summary>
@@ -451,12 +451,12 @@ namespace FluentTags {
 		/// that newly added control.
 		/// </summary>
 		public SubTag<PreTag<ParentType>> Sub( System.Web.UI.Control control ) {
-			var a = new SubTag<PreTag<ParentType>>( this );
+			var child = new SubTag<PreTag<ParentType>>( this );
 
-			base.Controls.Add( a );
-			a.Controls.Add( control );
+			base.Controls.Add( child );
+			child.Controls.Add( control );
 
-			return a;
+			return child;
 		}
 
 		/// <summary>
@@ -466,13 +466,13 @@ namespace FluentTags {
 		public SubTag<PreTag<ParentType>> Sub( object value ) {
 			// Only values that no string or Control overload accepts reach this method. The value
 			// goes through SafeString.
-			var a = new SubTag<PreTag<ParentType>>( this );
+			var child = new SubTag<PreTag<ParentType>>( this );
 			var literal = new LiteralControl( SafeString( value ) );
 
-			base.Controls.Add( a );
-			a.Controls.Add( literal );
+			base.Controls.Add( child );
+			child.Controls.Add( literal );
 
-			return a;
+			return child;
 		}
 
 		/// <summary>
@@ -499,13 +499,13 @@ namespace FluentTags {
 		/// </summary>
 		public SupTag<PreTag<ParentType>> Sup( string text ) {
 			// Same attach-then-fill order. The Sup tag is returned.
-			var a = new SupTag<PreTag<ParentType>>( this );
+			var child = new SupTag<PreTag<ParentType>>( this );
 			var literal = new LiteralControl( text );
 
-			base.Controls.Add( a );
-			a.Controls.Add( literal );
+			base.Controls.Add( child );
+			child.Controls.Add( literal );
 
-			return a;
+			return child;
 		}
 
 		/// <summary>
@@ -513,12 +513,12 @@ namespace FluentTags {
 		/// that newly added control.
 		/// </summary>
 		public SupTag<PreTag<ParentType>> Sup( System.Web.UI.Control control ) {
-			var a = new SupTag<PreTag<ParentType>>( this );
+			var child = new SupTag<PreTag<ParentType>>( this );
 
-			base.Controls.Add( a );
-			a.Controls.Add( control );
+			base.Controls.Add( child );
+			child.Controls.Add( control );
 
-			return a;
+			return child;
 		}
 
 		/// <summary>
@@ -528,13 +528,13 @@ namespace FluentTags {
 		public SupTag<PreTag<ParentType>> Sup( object value ) {
 			// Only values that no string or Control overload accepts reach this method. The value
 			// goes through SafeString.
-			var a = new SupTag<PreTag<ParentType>>( this );
+			var child = new SupTag<PreTag<ParentType>>( this );
 			var literal = new LiteralControl( SafeString( value ) );
 
-			base.Controls.Add( a );
-			a.Controls.Add( literal );
+			base.Controls.Add( child );
+			child.Controls.Add( literal );
 
-			return a;
+			return child;
 		}
 
 		/// <summary>
