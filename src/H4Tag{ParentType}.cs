@@ -392,11 +392,9 @@ namespace FluentTags
 		}
 
 		/// <summary>
-		/// Declared with new, so it hides the base class Text(object). The return type is the
-		/// heading, which keeps the chain on this type. A call made through a base-class reference
-		/// still reaches the base method.
+		/// The return type is the heading, which keeps the chain on this type.
 		/// </summary>
-		public new H4Tag<ParentType> Text(object value)
+		public H4Tag<ParentType> Text(object value)
 		{
 			var literal = new LiteralControl(SafeString(value));
 			this.Controls.Add(literal);

@@ -378,10 +378,9 @@ namespace FluentTags
 		}
 
 		/// <summary>
-		/// Declared with new, so it hides the base Text(object) and returns H6Tag for chaining. A
-		/// call made through a base-class reference still reaches the base method.
+		/// Adds the value, converted by SafeString, as text and returns the heading for chaining.
 		/// </summary>
-		public new H6Tag Text(object value)
+		public H6Tag Text(object value)
 		{
 			var literal = new LiteralControl(SafeString(value));
 			this.Controls.Add(literal);
