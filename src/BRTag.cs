@@ -17,7 +17,7 @@ namespace FluentTags
 		}
 
 		/// <summary>HTML BR tag.</summary>
-		public BRTag(System.Web.UI.Control control)
+		public BRTag(Control control)
 			: this()
 		{
 			// The given control is added as a child of the br element itself.

@@ -65,7 +65,7 @@ namespace FluentTags {
 		/// Add a new child control to this tag of type A, and return 
 		/// that newly added control.
 		/// </summary>
-		public ATag<PreTag<ParentType>> A( System.Web.UI.Control control ) {
+		public ATag<PreTag<ParentType>> A( Control control ) {
 			var child = new ATag<PreTag<ParentType>>( this );
 
 			base.Controls.Add( child );
@@ -124,7 +124,7 @@ namespace FluentTags {
 		/// Add a new child control to this tag of type B, and return 
 		/// that newly added control.
 		/// </summary>
-		public BTag<PreTag<ParentType>> B( System.Web.UI.Control control ) {
+		public BTag<PreTag<ParentType>> B( Control control ) {
 			var child = new BTag<PreTag<ParentType>>( this );
 
 			base.Controls.Add( child );
@@ -203,7 +203,7 @@ namespace FluentTags {
 		/// Add a new child control to this tag of type EM, and return 
 		/// that newly added control.
 		/// </summary>
-		public EMTag<PreTag<ParentType>> EM( System.Web.UI.Control control ) {
+		public EMTag<PreTag<ParentType>> EM( Control control ) {
 			var child = new EMTag<PreTag<ParentType>>( this );
 
 			base.Controls.Add( child );
@@ -264,7 +264,7 @@ namespace FluentTags {
 		/// Add a new child control to this tag of type I, and return 
 		/// that newly added control.
 		/// </summary>
-		public ITag<PreTag<ParentType>> I( System.Web.UI.Control control ) {
+		public ITag<PreTag<ParentType>> I( Control control ) {
 			var child = new ITag<PreTag<ParentType>>( this );
 
 			base.Controls.Add( child );
@@ -326,7 +326,7 @@ namespace FluentTags {
 		/// Add a new child control to this tag of type Span, and return 
 		/// that newly added control.
 		/// </summary>
-		public SpanTag<PreTag<ParentType>> Span( System.Web.UI.Control control ) {
+		public SpanTag<PreTag<ParentType>> Span( Control control ) {
 			var child = new SpanTag<PreTag<ParentType>>( this );
 
 			base.Controls.Add( child );
@@ -388,7 +388,7 @@ namespace FluentTags {
 		/// Add a new child control to this tag of type Strong, and return 
 		/// that newly added control.
 		/// </summary>
-		public StrongTag<PreTag<ParentType>> Strong( System.Web.UI.Control control ) {
+		public StrongTag<PreTag<ParentType>> Strong( Control control ) {
 			var child = new StrongTag<PreTag<ParentType>>( this );
 
 			base.Controls.Add( child );
@@ -450,7 +450,7 @@ namespace FluentTags {
 		/// Add a new child control to this tag of type Sub, and return 
 		/// that newly added control.
 		/// </summary>
-		public SubTag<PreTag<ParentType>> Sub( System.Web.UI.Control control ) {
+		public SubTag<PreTag<ParentType>> Sub( Control control ) {
 			var child = new SubTag<PreTag<ParentType>>( this );
 
 			base.Controls.Add( child );
@@ -512,7 +512,7 @@ namespace FluentTags {
 		/// Add a new child control to this tag of type Sup, and return 
 		/// that newly added control.
 		/// </summary>
-		public SupTag<PreTag<ParentType>> Sup( System.Web.UI.Control control ) {
+		public SupTag<PreTag<ParentType>> Sup( Control control ) {
 			var child = new SupTag<PreTag<ParentType>>( this );
 
 			base.Controls.Add( child );

@@ -58,7 +58,7 @@ namespace FluentTags
 		}
 
 		/// <summary>Adds an A child tag and returns it.</summary>
-		public ATag<SubTag<ParentType>> A(System.Web.UI.Control control)
+		public ATag<SubTag<ParentType>> A(Control control)
 		{
 			var tag = new ATag<SubTag<ParentType>>(this);
 			this.Controls.Add(tag);
@@ -107,7 +107,7 @@ namespace FluentTags
 		}
 
 		/// <summary>Adds an B child tag and returns it.</summary>
-		public BTag<SubTag<ParentType>> B(System.Web.UI.Control control)
+		public BTag<SubTag<ParentType>> B(Control control)
 		{
 			var tag = new BTag<SubTag<ParentType>>(this);
 			this.Controls.Add(tag);
@@ -170,7 +170,7 @@ namespace FluentTags
 		}
 
 		/// <summary>Adds an EM child tag and returns it.</summary>
-		public EMTag<SubTag<ParentType>> EM(System.Web.UI.Control control)
+		public EMTag<SubTag<ParentType>> EM(Control control)
 		{
 			var tag = new EMTag<SubTag<ParentType>>(this);
 			this.Controls.Add(tag);
@@ -215,7 +215,7 @@ namespace FluentTags
 		}
 
 		/// <summary>Adds an I child tag and returns it.</summary>
-		public ITag<SubTag<ParentType>> I(System.Web.UI.Control control)
+		public ITag<SubTag<ParentType>> I(Control control)
 		{
 			var tag = new ITag<SubTag<ParentType>>(this);
 			this.Controls.Add(tag);
@@ -277,7 +277,7 @@ namespace FluentTags
 		}
 
 		/// <summary>Adds an Span child tag and returns it.</summary>
-		public SpanTag<SubTag<ParentType>> Span(System.Web.UI.Control control)
+		public SpanTag<SubTag<ParentType>> Span(Control control)
 		{
 			var tag = new SpanTag<SubTag<ParentType>>(this);
 			this.Controls.Add(tag);
@@ -322,7 +322,7 @@ namespace FluentTags
 		}
 
 		/// <summary>Adds an Strong child tag and returns it.</summary>
-		public StrongTag<SubTag<ParentType>> Strong(System.Web.UI.Control control)
+		public StrongTag<SubTag<ParentType>> Strong(Control control)
 		{
 			var tag = new StrongTag<SubTag<ParentType>>(this);
 			this.Controls.Add(tag);
@@ -370,7 +370,7 @@ namespace FluentTags
 		}
 
 		/// <summary>Adds an Sub child tag and returns it.</summary>
-		public SubTag<SubTag<ParentType>> Sub(System.Web.UI.Control control)
+		public SubTag<SubTag<ParentType>> Sub(Control control)
 		{
 			var tag = new SubTag<SubTag<ParentType>>(this);
 			this.Controls.Add(tag);
@@ -415,7 +415,7 @@ namespace FluentTags
 		}
 
 		/// <summary>Adds an Sup child tag and returns it.</summary>
-		public SupTag<SubTag<ParentType>> Sup(System.Web.UI.Control control)
+		public SupTag<SubTag<ParentType>> Sup(Control control)
 		{
 			var tag = new SupTag<SubTag<ParentType>>(this);
 			this.Controls.Add(tag);
