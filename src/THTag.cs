@@ -87,7 +87,7 @@ namespace FluentTags
 		/// text renders between the child's opening and closing tags. LiteralControl writes the
 		/// text as given, without HTML encoding.
 		/// </summary>
-		public ATag<THTag> A(string text) { var child = new ATag<THTag>(this); Controls.Add(child); var childchild = new System.Web.UI.LiteralControl(text); child.Controls.Add(childchild); return child; }
+		public ATag<THTag> A(string text) { var child = new ATag<THTag>(this); Controls.Add(child); var literal = new System.Web.UI.LiteralControl(text); child.Controls.Add(literal); return child; }
 		/// <summary>
 		/// The given control becomes the only content of the new child. It is not also added to the
 		/// cell directly.
@@ -100,12 +100,12 @@ namespace FluentTags
 		public ATag<THTag> A(object value) { return A(SafeString(value)); }
 		public BTag<THTag> B() { var child = new BTag<THTag>(this); Controls.Add(child); return child; }
 		public THTag B(BTag child) { Controls.Add(child); return this; }
-		public BTag<THTag> B(string text) { var child = new BTag<THTag>(this); Controls.Add(child); var childchild = new System.Web.UI.LiteralControl(text); child.Controls.Add(childchild); return child; }
+		public BTag<THTag> B(string text) { var child = new BTag<THTag>(this); Controls.Add(child); var literal = new System.Web.UI.LiteralControl(text); child.Controls.Add(literal); return child; }
 		public BTag<THTag> B(System.Web.UI.Control control) { var child = new BTag<THTag>(this); Controls.Add(child); child.Controls.Add(control); return child; }
 		public BTag<THTag> B(object value) { return B(SafeString(value)); }
 		public BlockquoteTag<THTag> Blockquote() { var child = new BlockquoteTag<THTag>(this); Controls.Add(child); return child; }
 		public THTag Blockquote(BlockquoteTag child) { Controls.Add(child); return this; }
-		public BlockquoteTag<THTag> Blockquote(string text) { var child = new BlockquoteTag<THTag>(this); Controls.Add(child); var childchild = new System.Web.UI.LiteralControl(text); child.Controls.Add(childchild); return child; }
+		public BlockquoteTag<THTag> Blockquote(string text) { var child = new BlockquoteTag<THTag>(this); Controls.Add(child); var literal = new System.Web.UI.LiteralControl(text); child.Controls.Add(literal); return child; }
 		public BlockquoteTag<THTag> Blockquote(System.Web.UI.Control control) { var child = new BlockquoteTag<THTag>(this); Controls.Add(child); child.Controls.Add(control); return child; }
 		public BlockquoteTag<THTag> Blockquote(object value) { return Blockquote(SafeString(value)); }
 		/// <summary>
@@ -116,42 +116,42 @@ namespace FluentTags
 		public THTag BR(BRTag child) { Controls.Add(child); return this; }
 		public DivTag<THTag> Div() { var child = new DivTag<THTag>(this); Controls.Add(child); return child; }
 		public THTag Div(DivTag child) { Controls.Add(child); return this; }
-		public DivTag<THTag> Div(string text) { var child = new DivTag<THTag>(this); Controls.Add(child); var childchild = new System.Web.UI.LiteralControl(text); child.Controls.Add(childchild); return child; }
+		public DivTag<THTag> Div(string text) { var child = new DivTag<THTag>(this); Controls.Add(child); var literal = new System.Web.UI.LiteralControl(text); child.Controls.Add(literal); return child; }
 		public DivTag<THTag> Div(System.Web.UI.Control control) { var child = new DivTag<THTag>(this); Controls.Add(child); child.Controls.Add(control); return child; }
 		public DivTag<THTag> Div(object value) { return Div(SafeString(value)); }
 		public EMTag<THTag> EM() { var child = new EMTag<THTag>(this); Controls.Add(child); return child; }
 		public THTag EM(EMTag child) { Controls.Add(child); return this; }
-		public EMTag<THTag> EM(string text) { var child = new EMTag<THTag>(this); Controls.Add(child); var childchild = new System.Web.UI.LiteralControl(text); child.Controls.Add(childchild); return child; }
+		public EMTag<THTag> EM(string text) { var child = new EMTag<THTag>(this); Controls.Add(child); var literal = new System.Web.UI.LiteralControl(text); child.Controls.Add(literal); return child; }
 		public EMTag<THTag> EM(System.Web.UI.Control control) { var child = new EMTag<THTag>(this); Controls.Add(child); child.Controls.Add(control); return child; }
 		public EMTag<THTag> EM(object value) { return EM(SafeString(value)); }
 		public H1Tag<THTag> H1() { var child = new H1Tag<THTag>(this); Controls.Add(child); return child; }
 		public THTag H1(H1Tag child) { Controls.Add(child); return this; }
-		public H1Tag<THTag> H1(string text) { var child = new H1Tag<THTag>(this); Controls.Add(child); var childchild = new System.Web.UI.LiteralControl(text); child.Controls.Add(childchild); return child; }
+		public H1Tag<THTag> H1(string text) { var child = new H1Tag<THTag>(this); Controls.Add(child); var literal = new System.Web.UI.LiteralControl(text); child.Controls.Add(literal); return child; }
 		public H1Tag<THTag> H1(System.Web.UI.Control control) { var child = new H1Tag<THTag>(this); Controls.Add(child); child.Controls.Add(control); return child; }
 		public H1Tag<THTag> H1(object value) { return H1(SafeString(value)); }
 		public H2Tag<THTag> H2() { var child = new H2Tag<THTag>(this); Controls.Add(child); return child; }
 		public THTag H2(H2Tag child) { Controls.Add(child); return this; }
-		public H2Tag<THTag> H2(string text) { var child = new H2Tag<THTag>(this); Controls.Add(child); var childchild = new System.Web.UI.LiteralControl(text); child.Controls.Add(childchild); return child; }
+		public H2Tag<THTag> H2(string text) { var child = new H2Tag<THTag>(this); Controls.Add(child); var literal = new System.Web.UI.LiteralControl(text); child.Controls.Add(literal); return child; }
 		public H2Tag<THTag> H2(System.Web.UI.Control control) { var child = new H2Tag<THTag>(this); Controls.Add(child); child.Controls.Add(control); return child; }
 		public H2Tag<THTag> H2(object value) { return H2(SafeString(value)); }
 		public H3Tag<THTag> H3() { var child = new H3Tag<THTag>(this); Controls.Add(child); return child; }
 		public THTag H3(H3Tag child) { Controls.Add(child); return this; }
-		public H3Tag<THTag> H3(string text) { var child = new H3Tag<THTag>(this); Controls.Add(child); var childchild = new System.Web.UI.LiteralControl(text); child.Controls.Add(childchild); return child; }
+		public H3Tag<THTag> H3(string text) { var child = new H3Tag<THTag>(this); Controls.Add(child); var literal = new System.Web.UI.LiteralControl(text); child.Controls.Add(literal); return child; }
 		public H3Tag<THTag> H3(System.Web.UI.Control control) { var child = new H3Tag<THTag>(this); Controls.Add(child); child.Controls.Add(control); return child; }
 		public H3Tag<THTag> H3(object value) { return H3(SafeString(value)); }
 		public H4Tag<THTag> H4() { var child = new H4Tag<THTag>(this); Controls.Add(child); return child; }
 		public THTag H4(H4Tag child) { Controls.Add(child); return this; }
-		public H4Tag<THTag> H4(string text) { var child = new H4Tag<THTag>(this); Controls.Add(child); var childchild = new System.Web.UI.LiteralControl(text); child.Controls.Add(childchild); return child; }
+		public H4Tag<THTag> H4(string text) { var child = new H4Tag<THTag>(this); Controls.Add(child); var literal = new System.Web.UI.LiteralControl(text); child.Controls.Add(literal); return child; }
 		public H4Tag<THTag> H4(System.Web.UI.Control control) { var child = new H4Tag<THTag>(this); Controls.Add(child); child.Controls.Add(control); return child; }
 		public H4Tag<THTag> H4(object value) { return H4(SafeString(value)); }
 		public H5Tag<THTag> H5() { var child = new H5Tag<THTag>(this); Controls.Add(child); return child; }
 		public THTag H5(H5Tag child) { Controls.Add(child); return this; }
-		public H5Tag<THTag> H5(string text) { var child = new H5Tag<THTag>(this); Controls.Add(child); var childchild = new System.Web.UI.LiteralControl(text); child.Controls.Add(childchild); return child; }
+		public H5Tag<THTag> H5(string text) { var child = new H5Tag<THTag>(this); Controls.Add(child); var literal = new System.Web.UI.LiteralControl(text); child.Controls.Add(literal); return child; }
 		public H5Tag<THTag> H5(System.Web.UI.Control control) { var child = new H5Tag<THTag>(this); Controls.Add(child); child.Controls.Add(control); return child; }
 		public H5Tag<THTag> H5(object value) { return H5(SafeString(value)); }
 		public H6Tag<THTag> H6() { var child = new H6Tag<THTag>(this); Controls.Add(child); return child; }
 		public THTag H6(H6Tag child) { Controls.Add(child); return this; }
-		public H6Tag<THTag> H6(string text) { var child = new H6Tag<THTag>(this); Controls.Add(child); var childchild = new System.Web.UI.LiteralControl(text); child.Controls.Add(childchild); return child; }
+		public H6Tag<THTag> H6(string text) { var child = new H6Tag<THTag>(this); Controls.Add(child); var literal = new System.Web.UI.LiteralControl(text); child.Controls.Add(literal); return child; }
 		public H6Tag<THTag> H6(System.Web.UI.Control control) { var child = new H6Tag<THTag>(this); Controls.Add(child); child.Controls.Add(control); return child; }
 		public H6Tag<THTag> H6(object value) { return H6(SafeString(value)); }
 		/// <summary>
@@ -161,7 +161,7 @@ namespace FluentTags
 		public THTag HR(HRTag child) { Controls.Add(child); return this; }
 		public ITag<THTag> I() { var child = new ITag<THTag>(this); Controls.Add(child); return child; }
 		public THTag I(ITag child) { Controls.Add(child); return this; }
-		public ITag<THTag> I(string text) { var child = new ITag<THTag>(this); Controls.Add(child); var childchild = new System.Web.UI.LiteralControl(text); child.Controls.Add(childchild); return child; }
+		public ITag<THTag> I(string text) { var child = new ITag<THTag>(this); Controls.Add(child); var literal = new System.Web.UI.LiteralControl(text); child.Controls.Add(literal); return child; }
 		public ITag<THTag> I(System.Web.UI.Control control) { var child = new ITag<THTag>(this); Controls.Add(child); child.Controls.Add(control); return child; }
 		public ITag<THTag> I(object value) { return I(SafeString(value)); }
 		/// <summary>
@@ -178,32 +178,32 @@ namespace FluentTags
 		public THTag OL(OLTag child) { Controls.Add(child); return this; }
 		public PTag<THTag> P() { var child = new PTag<THTag>(this); Controls.Add(child); return child; }
 		public THTag P(PTag child) { Controls.Add(child); return this; }
-		public PTag<THTag> P(string text) { var child = new PTag<THTag>(this); Controls.Add(child); var childchild = new System.Web.UI.LiteralControl(text); child.Controls.Add(childchild); return child; }
+		public PTag<THTag> P(string text) { var child = new PTag<THTag>(this); Controls.Add(child); var literal = new System.Web.UI.LiteralControl(text); child.Controls.Add(literal); return child; }
 		public PTag<THTag> P(System.Web.UI.Control control) { var child = new PTag<THTag>(this); Controls.Add(child); child.Controls.Add(control); return child; }
 		public PTag<THTag> P(object value) { return P(SafeString(value)); }
 		public PreTag<THTag> Pre() { var child = new PreTag<THTag>(this); Controls.Add(child); return child; }
 		public THTag Pre(PreTag child) { Controls.Add(child); return this; }
-		public PreTag<THTag> Pre(string text) { var child = new PreTag<THTag>(this); Controls.Add(child); var childchild = new System.Web.UI.LiteralControl(text); child.Controls.Add(childchild); return child; }
+		public PreTag<THTag> Pre(string text) { var child = new PreTag<THTag>(this); Controls.Add(child); var literal = new System.Web.UI.LiteralControl(text); child.Controls.Add(literal); return child; }
 		public PreTag<THTag> Pre(System.Web.UI.Control control) { var child = new PreTag<THTag>(this); Controls.Add(child); child.Controls.Add(control); return child; }
 		public PreTag<THTag> Pre(object value) { return Pre(SafeString(value)); }
 		public SpanTag<THTag> Span() { var child = new SpanTag<THTag>(this); Controls.Add(child); return child; }
 		public THTag Span(SpanTag child) { Controls.Add(child); return this; }
-		public SpanTag<THTag> Span(string text) { var child = new SpanTag<THTag>(this); Controls.Add(child); var childchild = new System.Web.UI.LiteralControl(text); child.Controls.Add(childchild); return child; }
+		public SpanTag<THTag> Span(string text) { var child = new SpanTag<THTag>(this); Controls.Add(child); var literal = new System.Web.UI.LiteralControl(text); child.Controls.Add(literal); return child; }
 		public SpanTag<THTag> Span(System.Web.UI.Control control) { var child = new SpanTag<THTag>(this); Controls.Add(child); child.Controls.Add(control); return child; }
 		public SpanTag<THTag> Span(object value) { return Span(SafeString(value)); }
 		public StrongTag<THTag> Strong() { var child = new StrongTag<THTag>(this); Controls.Add(child); return child; }
 		public THTag Strong(StrongTag child) { Controls.Add(child); return this; }
-		public StrongTag<THTag> Strong(string text) { var child = new StrongTag<THTag>(this); Controls.Add(child); var childchild = new System.Web.UI.LiteralControl(text); child.Controls.Add(childchild); return child; }
+		public StrongTag<THTag> Strong(string text) { var child = new StrongTag<THTag>(this); Controls.Add(child); var literal = new System.Web.UI.LiteralControl(text); child.Controls.Add(literal); return child; }
 		public StrongTag<THTag> Strong(System.Web.UI.Control control) { var child = new StrongTag<THTag>(this); Controls.Add(child); child.Controls.Add(control); return child; }
 		public StrongTag<THTag> Strong(object value) { return Strong(SafeString(value)); }
 		public SubTag<THTag> Sub() { var child = new SubTag<THTag>(this); Controls.Add(child); return child; }
 		public THTag Sub(SubTag child) { Controls.Add(child); return this; }
-		public SubTag<THTag> Sub(string text) { var child = new SubTag<THTag>(this); Controls.Add(child); var childchild = new System.Web.UI.LiteralControl(text); child.Controls.Add(childchild); return child; }
+		public SubTag<THTag> Sub(string text) { var child = new SubTag<THTag>(this); Controls.Add(child); var literal = new System.Web.UI.LiteralControl(text); child.Controls.Add(literal); return child; }
 		public SubTag<THTag> Sub(System.Web.UI.Control control) { var child = new SubTag<THTag>(this); Controls.Add(child); child.Controls.Add(control); return child; }
 		public SubTag<THTag> Sub(object value) { return Sub(SafeString(value)); }
 		public SupTag<THTag> Sup() { var child = new SupTag<THTag>(this); Controls.Add(child); return child; }
 		public THTag Sup(SupTag child) { Controls.Add(child); return this; }
-		public SupTag<THTag> Sup(string text) { var child = new SupTag<THTag>(this); Controls.Add(child); var childchild = new System.Web.UI.LiteralControl(text); child.Controls.Add(childchild); return child; }
+		public SupTag<THTag> Sup(string text) { var child = new SupTag<THTag>(this); Controls.Add(child); var literal = new System.Web.UI.LiteralControl(text); child.Controls.Add(literal); return child; }
 		public SupTag<THTag> Sup(System.Web.UI.Control control) { var child = new SupTag<THTag>(this); Controls.Add(child); child.Controls.Add(control); return child; }
 		public SupTag<THTag> Sup(object value) { return Sup(SafeString(value)); }
 		/// <summary>
